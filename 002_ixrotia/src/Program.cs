@@ -12,6 +12,6 @@ static class Program
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
         // Runs the main form; the application exits when that form closes.
-        Application.Run(new ixrotia.Form1());
+        Application.Run(new ixrotia.CYNEFENPrintDialog { cynefenSettings = new ixrotia.classes.PrintoutOptions() });
     }
 }

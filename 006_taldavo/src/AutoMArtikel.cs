@@ -7,7 +7,7 @@ using System.Data.OleDb;
 
 namespace taldavo
 {
-    class AutoMArtikel
+    public class AutoMArtikel
     {
         string sConnection;
         string sKlant;
