@@ -3,6 +3,8 @@ using System.Data.Odbc;
 using System.Reflection;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace tests
 {
     static class Helpers
@@ -22,6 +24,24 @@ namespace tests
                 cmd.ExecuteNonQuery();
             }
         }
+
+        /// <summary>Runs an action that ends on a message box, and answers each box it opens.</summary>
+        public static void AnsweringBoxes(Action action)
+        {
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                        if (form.GetType().Name.Contains("MessageBox")) { form.Close(); break; }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        public static object Call(object owner, string method, params object[] args) =>
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
 
         /// <summary>A designer field of a form or control, by its name.</summary>
         public static T Field<T>(object owner, string name) =>

@@ -27,7 +27,7 @@ namespace mjon2planon
         /// Every view assigned here is sorted on "i600,i500". That sort is what lets Find take an
         /// {i600, i500} key in that order and return the row index or -1.
         /// </summary>
-        private DataView dvPln = new DataView();
+        private DataView dvPln = new DataView(new DataTable { Columns = { "planon", "i600", "i500" } }, "", "i600,i500", DataViewRowState.CurrentRows);
 
         /// <summary>
         /// Both lists are laid over the same area of pnlCenter, and only one is visible at a time.
@@ -457,7 +457,7 @@ namespace mjon2planon
                     iZoek = dvCyclus.Find(dr["m226code"].ToString());
                     if (iZoek > -1)
                     {
-                        sRow.Append(dvM260[iZoek]["omschr"].ToString().Trim() + "\t");
+                        sRow.Append(dvCyclus[iZoek]["omschr"].ToString().Trim() + "\t");
                     }
                     else
                     {
@@ -511,6 +511,8 @@ namespace mjon2planon
                 //QuantityProduced
                 sRow.Append("1\t");
                 //ActivityDefinitionCostTypeRef
+                sRow.Append("\t");
+                //PricePerUnit
                 try
                 {
                     // Price per unit is tobedrag divided by aantal_eh; e.g. 250 and 4 give 62.50.
@@ -529,7 +531,7 @@ namespace mjon2planon
                     iZoek = dvM200.Find(dr["m200code"].ToString());
                     if (iZoek > -1)
                     {
-                        sRow.Append(dvM260[iZoek]["perc"].ToString().Trim() + "\t");
+                        sRow.Append(dvM200[iZoek]["perc"].ToString().Trim() + "\t");
                     }
                     else
                     {
@@ -804,7 +806,7 @@ namespace mjon2planon
                             iZoek = dvCyclus.Find(dr["m226code"].ToString());
                             if (iZoek > -1)
                             {
-                                sRow.Append(dvM260[iZoek]["omschr"].ToString().Trim() + "\t");
+                                sRow.Append(dvCyclus[iZoek]["omschr"].ToString().Trim() + "\t");
                             }
                             else
                             {
@@ -857,6 +859,8 @@ namespace mjon2planon
                         //QuantityProduced
                         sRow.Append("1\t");
                         //ActivityDefinitionCostTypeRef
+                        sRow.Append("\t");
+                        //PricePerUnit
                         try
                         {
                             double dBerek = double.Parse(dr["tobedrag"].ToString()) / int.Parse(dr["aantal_eh"].ToString());
@@ -872,7 +876,7 @@ namespace mjon2planon
                             iZoek = dvM200.Find(dr["m200code"].ToString());
                             if (iZoek > -1)
                             {
-                                sRow.Append(dvM260[iZoek]["perc"].ToString().Trim() + "\t");
+                                sRow.Append(dvM200[iZoek]["perc"].ToString().Trim() + "\t");
                             }
                             else
                             {
@@ -954,7 +958,9 @@ namespace mjon2planon
                 if (objApp != null)
                 {
                     ((Microsoft.Office.Interop.Excel._Application)objApp).Quit();
-                    Marshal.ReleaseComObject(objApp);
+                    // Only a COM object holds such a reference; the stand-in of Excel (stubs/) does not.
+                    if (Marshal.IsComObject(objApp))
+                        Marshal.ReleaseComObject(objApp);
                 }
             }
 
