@@ -2,7 +2,9 @@
 // small working replacement written from its callers in this suite: a WinForms ListView in details
 // view that lists, selects and edits labels, with only the members the callers use.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ComponentOwl.BetterListView
@@ -10,9 +12,18 @@ namespace ComponentOwl.BetterListView
     public enum BetterListViewColumnHeaderStyle { None, Nonclickable, Clickable, Sortable, Unsortable, Hidden, ManuallyDrawn }
     public enum BetterListViewHideSelectionMode { Hide, Disable, KeepSelection }
     public enum BetterListViewLabelEditMode { None, Text, Slow }
+    public enum BetterListViewCheckBoxes { Hidden, TwoState, ThreeState }
 
     public delegate void BetterListViewLabelEditEventHandler(object sender, BetterListViewLabelEditEventArgs eventArgs);
     public delegate void BetterListViewLabelEditCancelEventHandler(object sender, BetterListViewLabelEditCancelEventArgs eventArgs);
+
+    public delegate void BetterListViewCheckedItemsChangedEventHandler(object sender, BetterListViewCheckedItemsChangedEventArgs eventArgs);
+
+    public class BetterListViewCheckedItemsChangedEventArgs : EventArgs
+    {
+        public BetterListViewCheckedItemsChangedEventArgs(BetterListViewItem item) { Item = item; }
+        public BetterListViewItem Item { get; }
+    }
 
     public class BetterListViewLabelEditEventArgs : EventArgs
     {
@@ -43,6 +54,7 @@ namespace ComponentOwl.BetterListView
         internal BetterListViewColumnHeaderCollection(ListView owner) { this.owner = owner; }
         public int Count => owner.Columns.Count;
         public BetterListViewColumnHeader this[int index] => (BetterListViewColumnHeader)owner.Columns[index];
+        public void Add(BetterListViewColumnHeader column) => owner.Columns.Add(column);
         public void AddRange(BetterListViewColumnHeader[] columns) => owner.Columns.AddRange(columns);
     }
 
@@ -71,6 +83,13 @@ namespace ComponentOwl.BetterListView
         public new BetterListViewColumnHeaderCollection Columns { get; }
         public new BetterListViewItemCollection Items { get; }
         public new BetterListViewItem FocusedItem => (BetterListViewItem)base.FocusedItem;
+        public new List<BetterListViewItem> CheckedItems => base.CheckedItems.Cast<BetterListViewItem>().ToList();
+
+        public new BetterListViewCheckBoxes CheckBoxes
+        {
+            get => base.CheckBoxes ? BetterListViewCheckBoxes.TwoState : BetterListViewCheckBoxes.Hidden;
+            set => base.CheckBoxes = value != BetterListViewCheckBoxes.Hidden;
+        }
 
         public BetterListViewHideSelectionMode HideSelectionMode
         {
@@ -84,6 +103,7 @@ namespace ComponentOwl.BetterListView
             set { labelEditModeItems = value; LabelEdit = value != BetterListViewLabelEditMode.None; }
         }
 
+        public event BetterListViewCheckedItemsChangedEventHandler CheckedItemsChanged;
         public new event BetterListViewLabelEditEventHandler AfterLabelEdit;
         public new event BetterListViewLabelEditCancelEventHandler BeforeLabelEdit;
 
@@ -104,6 +124,12 @@ namespace ComponentOwl.BetterListView
             BetterListViewItem item = Items[e.Item];
             item.Text = e.Label;
             AfterLabelEdit?.Invoke(this, new BetterListViewLabelEditEventArgs(item, e.Label));
+        }
+
+        protected override void OnItemChecked(ItemCheckedEventArgs e)
+        {
+            base.OnItemChecked(e);
+            CheckedItemsChanged?.Invoke(this, new BetterListViewCheckedItemsChangedEventArgs((BetterListViewItem)e.Item));
         }
 
         void ISupportInitialize.BeginInit() { }
