@@ -75,3 +75,76 @@ CREATE TABLE IF NOT EXISTS i242 (
     nummer INT,
     perc DECIMAL(5,2)
 );
+
+-- 001 ZenraDor: objects, rental contracts and what the contract dialog and the filters read.
+CREATE TABLE IF NOT EXISTS vgo_base (
+    klantcode VARCHAR(20), objectcode VARCHAR(20), subobjectcode VARCHAR(20),
+    objectnaam VARCHAR(80), subobjectnaam VARCHAR(80), adres VARCHAR(80),
+    straatnr VARCHAR(10), straatnrext VARCHAR(10), huisnrtoevoeging VARCHAR(10), huisnraanduiding VARCHAR(10),
+    postcode VARCHAR(10), plaats VARCHAR(60), buurt VARCHAR(60), wijk VARCHAR(60),
+    bouwjaar SMALLINT, aantalvhe INT, typevhe VARCHAR(40), actief CHAR(1),
+    m228code VARCHAR(20), m230code VARCHAR(20), m232code VARCHAR(20), m234code VARCHAR(20), m236code VARCHAR(20),
+    i250code VARCHAR(20), i252code VARCHAR(20), eindeeconld VARCHAR(20), eindeexpl VARCHAR(20),
+    pveniveau VARCHAR(20), pverisico VARCHAR(20), datumlaatstewijziging VARCHAR(20)
+);
+
+CREATE TABLE IF NOT EXISTS huurcontract (
+    klantcode VARCHAR(20), objectcode VARCHAR(20), subobjectcode VARCHAR(20), ruimtenr VARCHAR(20), volgnr VARCHAR(20),
+    ruimteomschrijving VARCHAR(80), huurdercode INT, m225code VARCHAR(20), verhuurdercode VARCHAR(20),
+    borgsom CHAR(1), borgbedrag VARCHAR(20), voorschot VARCHAR(20), bankgarantie CHAR(1),
+    bankgarantiebedrag VARCHAR(20), bankgarantienr VARCHAR(40), begindatum DATE, einddatum DATE,
+    optieperiode INT, opzegtermijn INT, betalingswijzecode VARCHAR(40), rekeningnr VARCHAR(40),
+    bedragpermaand VARCHAR(20), contractcode VARCHAR(40), ibannr VARCHAR(40), bestand VARCHAR(255), deleted CHAR(1)
+);
+
+CREATE TABLE IF NOT EXISTS contract_opmerking (
+    klantcode VARCHAR(20), objectcode VARCHAR(20), subobjectcode VARCHAR(20), ruimtenr VARCHAR(20), volgnr VARCHAR(20),
+    opmerking TEXT
+);
+
+-- Relations (tenants, lessors) and the private tenants of a customer.
+CREATE TABLE IF NOT EXISTS xbas_klant (
+    m225id INT, m225crel VARCHAR(20), m225cvas VARCHAR(20), m225naam VARCHAR(80), m225igro VARCHAR(4)
+);
+
+CREATE TABLE IF NOT EXISTS prive_huurder (
+    klantcode VARCHAR(20), code VARCHAR(20), naam VARCHAR(80), telefoon VARCHAR(20), gsm VARCHAR(20)
+);
+
+CREATE TABLE IF NOT EXISTS XBasBetalingswijze (
+    m225crel VARCHAR(20), m225id VARCHAR(20), m219omsc VARCHAR(80), m218omsc VARCHAR(80)
+);
+
+CREATE TABLE IF NOT EXISTS basobj (
+    m218cvas VARCHAR(20), m218sobj VARCHAR(4), m218cobj VARCHAR(20), m225naam VARCHAR(80), m219csob VARCHAR(20), m219omsc VARCHAR(80)
+);
+
+CREATE TABLE IF NOT EXISTS basobr (
+    m219cvas VARCHAR(20), m219sobj VARCHAR(4), m218cobj VARCHAR(20), m219csob VARCHAR(20), m219crui VARCHAR(20), m219omsc VARCHAR(80)
+);
+
+CREATE TABLE IF NOT EXISTS Vhe (
+    KlantCode VARCHAR(20), ObjectCode VARCHAR(20), SubObjectCode VARCHAR(20), VheCode VARCHAR(20),
+    Leverancier VARCHAR(40), Omschrijving VARCHAR(255), VheDwgCode VARCHAR(40),
+    Straatnaam VARCHAR(80), Huisnummer VARCHAR(10), Toevoeging VARCHAR(10), Postcode VARCHAR(10), Plaats VARCHAR(60)
+);
+
+CREATE TABLE IF NOT EXISTS Trans_Vhe (
+    KlantCode VARCHAR(20), ObjectCode VARCHAR(20), SubObjectCode VARCHAR(20), RuimteNr VARCHAR(20), VolgNr VARCHAR(20),
+    VheCode VARCHAR(20), Gekoppeld CHAR(1)
+);
+
+-- The alert settings: weeks before a contract ends, and the customer's warning period.
+CREATE TABLE IF NOT EXISTS Alarmtypen (KlantCode VARCHAR(20), TekstContract SMALLINT);
+CREATE TABLE IF NOT EXISTS StamLijnen (iWaarde INT, sKlantCode VARCHAR(20), sCode VARCHAR(20));
+CREATE TABLE IF NOT EXISTS klanten (sKlantCode VARCHAR(20), afloop_contract_waarschuwing INT);
+
+-- The code lists of the extended filter, and the captions of its first five criteria.
+CREATE TABLE IF NOT EXISTS SP_M228Select (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS SP_M230Select (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS SP_M232Select (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS SP_M234Select (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS SP_M236Select (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS SP_I250ZoekKort (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS SP_NietVerhuurbareRedenSelect (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS SP_ImmoEenheidSelect (M320 VARCHAR(40), M330 VARCHAR(40), M340 VARCHAR(40), M350 VARCHAR(40), M360 VARCHAR(40));

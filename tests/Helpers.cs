@@ -43,6 +43,10 @@ namespace tests
         public static object Call(object owner, string method, params object[] args) =>
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
 
+        /// <summary>Sets a field of a form or control, by its name.</summary>
+        public static void Set(object owner, string name, object value) =>
+            owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
+
         /// <summary>A designer field of a form or control, by its name.</summary>
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);

@@ -26,6 +26,7 @@ namespace ZenraDor
             this.iActief = 1;
             this.iContract = -1;
             InitializeComponent();
+            this.connector = connector;
             vUitgebreidFilter = new ViewUitgebreidFilter(connector);
         }
 

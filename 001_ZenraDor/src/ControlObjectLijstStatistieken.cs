@@ -227,8 +227,8 @@ namespace ZenraDor {
 
             labelTotaalVgo.Text = iTotaal_vgo.ToString();
             labelActieveVgo.Text = iActieve_vgo.ToString();
-                labelTotaalVhe.Text = this.InactieveVgo().ToString();
-            labelInactieveVgo.Text = iTotaal_vhe.ToString();
+            labelInactieveVgo.Text = this.InactieveVgo().ToString();
+            labelTotaalVhe.Text = iTotaal_vhe.ToString();
             labelActieveVhe.Text = iActieve_vhe.ToString();
             labelInactieveVhe.Text = this.InactieveVhe().ToString();
 

@@ -125,12 +125,12 @@ namespace ZenraDor
                     dataGridViewObjecten.Rows[i].Cells["Vhecode"].Value = dt.Rows[i]["VheCode"].ToString();
                     // A description holding a drawing reference is shown as VheDwgCode instead of
                     // the raw text.
-                    if (dt.Rows[i]["Vhes.Omschrijving"].ToString().Contains("dwg[\"dwg_"))
+                    if (dt.Rows[i]["Omschrijving"].ToString().Contains("dwg[\"dwg_"))
                     {
                         dataGridViewObjecten.Rows[i].Cells["Omschrijving"].Value = dt.Rows[i]["VheDwgCode"].ToString();
                     }
                     else
-                        dataGridViewObjecten.Rows[i].Cells["Omschrijving"].Value = dt.Rows[i]["Vhes.Omschrijving"].ToString();
+                        dataGridViewObjecten.Rows[i].Cells["Omschrijving"].Value = dt.Rows[i]["Omschrijving"].ToString();
                     dataGridViewObjecten.Rows[i].Cells["Adres"].Value = dt.Rows[i]["Straatnaam"].ToString().Trim() + " " + dt.Rows[i]["Huisnummer"].ToString().Trim() + " " + dt.Rows[i]["Toevoeging"].ToString().Trim();
                     dataGridViewObjecten.Rows[i].Cells["Postcode"].Value = dt.Rows[i]["Postcode"].ToString().Trim();
                     dataGridViewObjecten.Rows[i].Cells["Plaats"].Value = dt.Rows[i]["Plaats"].ToString().Trim();

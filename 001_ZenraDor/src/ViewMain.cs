@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 using ZenraDor.DataBase;
 using IbvUsr;
-using Crystal =  CrystalDecisions.CrystalReports.Engine;
 
 namespace ZenraDor
 {
@@ -122,7 +121,7 @@ namespace ZenraDor
 
         private IbvUsr.cParameters mcParms;
         private cProject mPrj;
-        private user mUser;
+        private User mUser;
 
         public cParameters cParms
         {
@@ -136,7 +135,7 @@ namespace ZenraDor
             set { this.mPrj = value; }
         }
 
-        public user CurUser
+        public User CurUser
         {
             get { return this.mUser; }
             set { this.mUser = value; }
@@ -165,6 +164,9 @@ namespace ZenraDor
         public ViewMain()
         {
             InitializeComponent();
+
+            //buildings filter
+            controlFilter1.applyFilter += new EventHandler(controlFilter1_applyFilter);
         }
 
         public ViewMain(string[] sParams)
@@ -607,6 +609,25 @@ namespace ZenraDor
             this.setControlLabelsFont(this.vastgoedPanel.Controls[0]);
             this.setControlLabelsFont(this.contractenPanel.Controls[0]);
             this.setControlLabelsFont(this.vooPanel.Controls[0]);
+        }
+
+        /// <summary>
+        /// Puts the control that the clicked item stands for (see setControlLabelsFont) into the
+        /// panel the menu was opened on.
+        /// </summary>
+        private void _panelMenuItem_Click(object sender, EventArgs e)
+        {
+            Control p = this.contextMenuStrip1.SourceControl;
+            while (p != null && !(p is Panel))
+                p = p.Parent;
+            ControlVGO c = null;
+            if (sender == this.vooBeleidToolStripMenuItem) c = new ControlObjectBeleid();
+            if (sender == this.vooInformatieToolStripMenuItem) c = new ControlObjectInformatie();
+            if (sender == this.vooEigenschappenToolStripMenuItem) c = new ControlObjectEigenschappen();
+            if (sender == this.contractOverzichtToolStripMenuItem) c = new ControlAflopendeContracten();
+            if (sender == this.opzegTermijnOverzichtToolStripMenuItem) c = new ControlOpzegTermijn();
+            if (sender == this.huurOverzichtToolStripMenuItem) c = new ControlOptiePeriode();
+            this.setControlVGO(p as Panel, c);
         }
 
         private void aLXnetToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1110,7 +1131,7 @@ namespace ZenraDor
             {
                 HuurContract c = vOB.contracten[j];
                 // Same row-to-contract match as for editing. The list row is removed only after a
-                // matching contract was found and handed to the delete routine.
+                // matching contract was found and the delete routine reports it deleted.
                 if (c.sVolgNr == this.betterListView2.FocusedItem.SubItems[this.colVolgnummer.Index].Text &&
                     c.sRuimteNr + " - " + c.sRuimteOmschrijving == this.betterListView2.FocusedItem.SubItems[this.colHuurRuimte.Index].Text &&
                     c.sObjectCode == this.betterListView2.FocusedItem.SubItems[this.colObjectCodeContr.Index].Text &&
@@ -1122,8 +1143,8 @@ namespace ZenraDor
             }
             if (this.ContractOverview.SelectedContract != null)
             { 
-                this.ContractOverview.itemVerwijderenBlv();
-                this.betterListView2.FocusedItem.Remove(); 
+                if (this.ContractOverview.itemVerwijderenBlv())
+                    this.betterListView2.FocusedItem.Remove(); 
             }
                                    
             Cursor.Current = Cursors.Default;
@@ -2041,6 +2062,7 @@ namespace ZenraDor
             this.vooBeleidToolStripMenuItem.Name = StringTable.Get(48261);
             this.vooBeleidToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
             this.vooBeleidToolStripMenuItem.Text = StringTable.Get(48372);
+            this.vooBeleidToolStripMenuItem.Click += new System.EventHandler(this._panelMenuItem_Click);
             // 
             // vooInformatieToolStripMenuItem
             // 
@@ -2048,6 +2070,7 @@ namespace ZenraDor
             this.vooInformatieToolStripMenuItem.Name = StringTable.Get(48331);
             this.vooInformatieToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
             this.vooInformatieToolStripMenuItem.Text = StringTable.Get(49974);
+            this.vooInformatieToolStripMenuItem.Click += new System.EventHandler(this._panelMenuItem_Click);
             // 
             // vooEigenschappenToolStripMenuItem
             // 
@@ -2055,6 +2078,7 @@ namespace ZenraDor
             this.vooEigenschappenToolStripMenuItem.Name = StringTable.Get(49926);
             this.vooEigenschappenToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
             this.vooEigenschappenToolStripMenuItem.Text = StringTable.Get(50030);
+            this.vooEigenschappenToolStripMenuItem.Click += new System.EventHandler(this._panelMenuItem_Click);
             // 
             // contractOverzichtToolStripMenuItem
             // 
@@ -2062,6 +2086,7 @@ namespace ZenraDor
             this.contractOverzichtToolStripMenuItem.Name = StringTable.Get(50009);
             this.contractOverzichtToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
             this.contractOverzichtToolStripMenuItem.Text = StringTable.Get(49985);
+            this.contractOverzichtToolStripMenuItem.Click += new System.EventHandler(this._panelMenuItem_Click);
             // 
             // huurOverzichtToolStripMenuItem
             // 
@@ -2069,6 +2094,7 @@ namespace ZenraDor
             this.huurOverzichtToolStripMenuItem.Name = StringTable.Get(50092);
             this.huurOverzichtToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
             this.huurOverzichtToolStripMenuItem.Text = StringTable.Get(50075);
+            this.huurOverzichtToolStripMenuItem.Click += new System.EventHandler(this._panelMenuItem_Click);
             // 
             // opzegTermijnOverzichtToolStripMenuItem
             // 
@@ -2076,6 +2102,7 @@ namespace ZenraDor
             this.opzegTermijnOverzichtToolStripMenuItem.Name = StringTable.Get(50061);
             this.opzegTermijnOverzichtToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
             this.opzegTermijnOverzichtToolStripMenuItem.Text = StringTable.Get(50172);
+            this.opzegTermijnOverzichtToolStripMenuItem.Click += new System.EventHandler(this._panelMenuItem_Click);
             // 
             // contractenPanel
             // 

@@ -159,11 +159,11 @@ namespace ZenraDor
             this.ContractenCheck.Invoke(this.SelectedVastgoedObject);
         }
 
-        public void itemVerwijderenBlv()
+        public bool itemVerwijderenBlv()
         {
             if (this.huidigContract() == null)
             {
-                return;
+                return false;
             }
 
             HuurContract _contract = this.huidigContract();
@@ -180,13 +180,14 @@ namespace ZenraDor
             DialogResult antwoord = MessageBox.Show(string.Concat(melding), StringTable.aif(33600), MessageBoxButtons.YesNo);
             if (antwoord == DialogResult.No)
             {
-                return;
+                return false;
             }
 
             this.connector.DeleteContract(_contract);
             this.contractenophalen();
             this.ContractenUpdate.Invoke();
             this.ContractenCheck.Invoke(this.SelectedVastgoedObject);
+            return true;
         }
 
         private HuurContract huidigContract()

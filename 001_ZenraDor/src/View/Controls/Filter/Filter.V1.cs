@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IBVData;
 using System.Data;
 using System.Collections.Generic;
-using ZenraDor.Utilities.Filter;
 
 namespace ZenraDor.View.Controls.Filter
 {
@@ -412,7 +410,7 @@ namespace ZenraDor.View.Controls.Filter
 			this.buttonOK.TabIndex = 20;
 			this.buttonOK.Text = "OK";
 			this.buttonOK.UseVisualStyleBackColor = true;
-			this.buttonOK.Click += new System.EventHandler(this.buttonReset_Click);
+			this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
 			// 
 			// buttonReset
 			// 
@@ -424,7 +422,7 @@ namespace ZenraDor.View.Controls.Filter
 			this.buttonReset.Size = new System.Drawing.Size(31, 23);
 			this.buttonReset.TabIndex = 21;
 			this.buttonReset.UseVisualStyleBackColor = true;
-			this.buttonReset.Click += new System.EventHandler(this.buttonOK_Click);
+			this.buttonReset.Click += new System.EventHandler(this.buttonReset_Click);
 			// 
 			// buttonCancel
 			// 

@@ -1,0 +1,15 @@
+// Stand-in for the string table of this assembly, whose data is not in the source. The strings are
+// not decoded: each id gives the token "#" + id, distinct and never empty. Code that needs the real
+// string (SQL, column names, keys) runs up to that point and fails there.
+internal static class StringTable
+{
+    internal static string aif(int id)
+    {
+        return "#" + id;
+    }
+
+    internal static string Get(int id)
+    {
+        return "#" + id;
+    }
+}

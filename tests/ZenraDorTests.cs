@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using ComponentOwl.BetterListView;
+using Xunit;
+using ZenraDor;
+using ZenraDor.View.Controls.Filter;
+
+namespace tests
+{
+    public class ZenraDorTests
+    {
+        static ZenraDorTests()
+        {
+            foreach (var table in new[] { "vgo_base", "huurcontract", "prive_huurder", "contract_opmerking" })
+                Helpers.Sql($"DELETE FROM {table} WHERE klantcode = 'ZD1'");
+            Helpers.Sql("DELETE FROM xbas_klant WHERE m225cvas = 'ZD1'");
+            Helpers.Sql("DELETE FROM XBasBetalingswijze WHERE m225crel = 'ZD1'");
+            Helpers.Sql("DELETE FROM Alarmtypen WHERE KlantCode = 'ZD1'");
+            Helpers.Sql("DELETE FROM Trans_Vhe WHERE KlantCode = 'ZD1'");
+            Helpers.Sql("INSERT INTO vgo_base (klantcode, objectcode, subobjectcode, objectnaam, subobjectnaam, adres, straatnr, huisnrtoevoeging, postcode, plaats, buurt, wijk, bouwjaar, aantalvhe, typevhe, actief) VALUES " +
+                "('ZD1', '100', '01', 'Flat Noord', '', 'Kerkstraat', '12', 'a', '1234AB', 'Utrecht', 'Centrum', 'Oost', 1965, 4, 'woning', 'J'), " +
+                "('ZD1', '100', '02', 'Flat Noord', 'Blok B', 'Kerkstraat', '14', '', '1234AB', 'Utrecht', 'Centrum', 'Oost', 1970, 2, 'woning', 'N'), " +
+                "('ZD1', '200', '01', 'Kantoor', '', 'Markt', '1', '', '3811AA', 'Amersfoort', 'Binnenstad', 'West', 1990, 1, 'kantoor', 'j')");
+            Helpers.Sql("INSERT INTO xbas_klant VALUES (7, 'XBasKlant7', 'ZD1', 'Stichting Wonen', ' 1')");
+            Helpers.Sql("DELETE FROM basobj WHERE m218cvas = 'ZD1'");
+            Helpers.Sql("DELETE FROM basobr WHERE m219cvas = 'ZD1'");
+            Helpers.Sql("INSERT INTO basobj VALUES ('ZD1', 'ZAK', '100', 'Flat Noord', '02', 'Blok B')");
+            Helpers.Sql("INSERT INTO basobr VALUES ('ZD1', 'ZAK', '100', '02', 'R1', 'Woning')");
+            Helpers.Sql("INSERT INTO prive_huurder VALUES ('ZD1', 'P9', 'Jansen', '030-1234', '06-1234')");
+            Helpers.Sql("INSERT INTO XBasBetalingswijze VALUES ('ZD1', 'BW1', 'Incasso', 'Incasso')");
+            Helpers.Sql("INSERT INTO huurcontract (klantcode, objectcode, subobjectcode, ruimtenr, volgnr, ruimteomschrijving, huurdercode, m225code, verhuurdercode, begindatum, einddatum, optieperiode, opzegtermijn, betalingswijzecode, bedragpermaand, deleted) VALUES " +
+                "('ZD1', '100', '01', 'R1', '1', 'Woning', 7, '', '7', '2024-01-01', '2026-12-31', 2, 3, 'BW1', '500,00', 'n'), " +
+                "('ZD1', '200', '01', 'R1', '1', 'Kantoor', 1, 'P9', '', '2020-06-01', NULL, 0, 1, '', '900,00', 'j')");
+        }
+
+        static InformixConnector Connector() => new InformixConnector("enterprise@localhost", "tester", Helpers.Odbc, "ZD1");
+
+        /// <summary>ViewMain as the shell creates it, with the connector its OnLoad would make, and the list loaded.</summary>
+        static ViewMain LoadedView()
+        {
+            var view = new ViewMain();
+            var connector = Connector();
+            Helpers.Set(view, "zenradorConnector", connector);
+            view.GetType().GetProperty("ContractOverview", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                .SetValue(view, new contractenoverzicht { connector = connector });
+            Helpers.Call(view, "setBetterListView1");
+            return view;
+        }
+
+        [Fact]
+        public void ObjectListLoadsWithItsContractsAndNames()
+        {
+            using (var view = LoadedView())
+            {
+                // All objects are loaded; the filter starts on active objects only.
+                var objects = Helpers.Field<List<VastgoedObject>>(view, "objList");
+                Assert.Equal(new[] { "100-01", "100-02", "200-01" }, objects.Select(o => o.sObjectCode + "-" + o.sSubObjectCode));
+                var list = Helpers.Field<BetterListView>(view, "betterListView1");
+                Assert.Equal(new[] { objects[0], objects[2] }, list.Items.Select(i => i.Tag));
+                Assert.Equal("12-a", objects[0].sHuisnummer);
+                Assert.Equal(new[] { true, false, true }, objects.Select(o => o.IsActief));
+                HuurContract woning = Assert.Single(objects[0].contracten);
+                Assert.Equal("Stichting Wonen", woning.sHuurderNaam);
+                Assert.Equal("Stichting Wonen", woning.sVerhuurderNaam);
+                Assert.Equal("Incasso", woning.sBetalingswijzeOmschrijving);
+                Assert.Equal(new DateTime(2026, 12, 31), woning.dtmEindDatumN);
+                HuurContract kantoor = Assert.Single(objects[2].contracten);
+                Assert.Equal("Jansen", kantoor.sHuurderNaam);
+                Assert.True(kantoor.HeeftPrivéHuurder);
+                Assert.False(kantoor.bActief);
+                Assert.Null(kantoor.dtmEindDatumN);
+            }
+        }
+
+        [Fact]
+        public void CopySelectedRowsAsCsv()
+        {
+            using (var view = LoadedView())
+            {
+                var list = Helpers.Field<BetterListView>(view, "betterListView1");
+                var handle = list.Handle;
+                list.Items[0].Selected = list.Items[1].Selected = true;
+                list.Items[0].Focused = true;
+                Helpers.Call(view, "itemKopieerToolStripMenuItem_Click", null, EventArgs.Empty);
+                string[] lines = Clipboard.GetText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(2, lines.Length);
+                Assert.StartsWith("100,01,", lines[0]);
+                Assert.StartsWith("200,01,", lines[1]);
+                Assert.Equal(list.Columns.Count, lines[0].Count(c => c == ','));
+            }
+        }
+
+        [Fact]
+        public void ListFilterLibraryFilters()
+        {
+            var a = new VastgoedObject { sPlaats = "Utrecht", iBouwjaar = 1965, bActief = true };
+            var b = new VastgoedObject { sPlaats = "Amersfoort", iBouwjaar = 1990, bActief = false };
+            a.contracten.Add(new HuurContract { iHuurderCode = 7, iVerhuurderCode = 3 });
+            var all = new List<VastgoedObject> { a, b };
+            Assert.Equal(new[] { a }, ListFilterLibrary.FiltPlaats(all, "Utrecht"));
+            Assert.Equal(new[] { b }, ListFilterLibrary.FiltBouwjaarVan(all, 1980));
+            Assert.Equal(new[] { a }, ListFilterLibrary.FiltBouwjaarTot(all, 1980));
+            Assert.Equal(new[] { b }, ListFilterLibrary.FiltActief(all, false));
+            Assert.Equal(new[] { a }, ListFilterLibrary.FiltContractenAanwezig(all, true));
+            Assert.Equal(new[] { a }, ListFilterLibrary.FiltHuurderOpCode(all, 7));
+            Assert.Empty(ListFilterLibrary.FiltHuurderOpCode(all, 8));
+            Assert.Equal(new[] { a }, ListFilterLibrary.FiltVerhuurderOpCode(all, 3));
+        }
+
+        [Fact]
+        public void StatisticsCountObjectsAndUnits()
+        {
+            var stats = new ControlObjectLijstStatistieken();
+            stats.UpdateLabels(new List<VastgoedObject>
+            {
+                new VastgoedObject { bActief = true, iAantalVhe = 4 },
+                new VastgoedObject { bActief = true, iAantalVhe = 5 },
+                new VastgoedObject { bActief = false, iAantalVhe = 2 },
+            });
+            Assert.Equal("3", Helpers.Field<Label>(stats, "labelTotaalVgo").Text);
+            Assert.Equal("2", Helpers.Field<Label>(stats, "labelActieveVgo").Text);
+            Assert.Equal("1", Helpers.Field<Label>(stats, "labelInactieveVgo").Text);
+            Assert.Equal("11", Helpers.Field<Label>(stats, "labelTotaalVhe").Text);
+            Assert.Equal("9", Helpers.Field<Label>(stats, "labelActieveVhe").Text);
+            Assert.Equal("2", Helpers.Field<Label>(stats, "labelInactieveVhe").Text);
+        }
+
+        [Fact]
+        public void ContractDatesAndDurations()
+        {
+            var contract = new HuurContract { dtmBeginDatum = new DateTime(2024, 1, 15), dtmEindDatumN = new DateTime(2026, 7, 31), iOpzegTermijn = 3 };
+            Assert.Equal(new DateTime(2026, 4, 30), contract.dtmEindOpzegTermijn);
+            Assert.Equal(30, contract.ContractduurInMaanden);
+            Assert.Equal((int)(new DateTime(2026, 7, 31) - DateTime.Today).TotalDays, contract.DagenTotEindeContract);
+            var copy = contract.Clone();
+            copy.dtmEindDatumN = null;
+            Assert.Equal(new DateTime(2026, 7, 31), contract.dtmEindDatum);
+            Assert.Equal(DateTime.MaxValue.Date, copy.dtmEindDatum);
+            Assert.False(contract.HeeftPrivéHuurder);
+            Assert.True(new HuurContract { sM225code_gebr = "P9" }.HeeftPrivéHuurder);
+        }
+
+        [Fact]
+        public void ContractDialogAddsAContract()
+        {
+            Helpers.Sql("DELETE FROM huurcontract WHERE klantcode = 'ZD1' AND volgnr = '9'");
+            Helpers.Sql("DELETE FROM contract_opmerking WHERE klantcode = 'ZD1' AND volgnr = '9'");
+            var vgo = new VastgoedObject { sKlantCode = "ZD1", sObjectCode = "100", sSubObjectCode = "02" };
+            // The amounts are written for the comma-decimal culture the program runs in.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+            var dialog = new ViewWijzigContract(vgo, Connector());
+            dialog.Show();
+            Application.DoEvents();
+            Helpers.Field<TextBox>(dialog, "txtVolgNr").Text = "9";
+            Helpers.Field<TextBox>(dialog, "txtSubObjectCode").Text = "02";
+            Helpers.Field<ComboBox>(dialog, "cmbHuurder").SelectedValue = "XBasKlant7";
+            Helpers.Field<TextBox>(dialog, "txtHuurderCode").Text = "7";
+            Helpers.Field<TextBox>(dialog, "txtBedragPerMaand").Text = "100";
+            Assert.Equal("1200,00", Helpers.Field<TextBox>(dialog, "txtBedragPerJaar").Text);
+            Helpers.Field<TextBox>(dialog, "txtOpmerkingen").Text = "Regel 1\r\nRegel 2";
+            Helpers.AnsweringBoxes(() => Helpers.Call(dialog, "Opslaan"));
+            var saved = Connector().SelectQuery("SELECT huurdercode, opmerking FROM huurcontract h JOIN contract_opmerking o USING (klantcode, objectcode, subobjectcode, ruimtenr, volgnr) WHERE klantcode = 'ZD1' AND volgnr = '9'");
+            DataRow row = Assert.Single(saved.Rows.Cast<DataRow>());
+            Assert.Equal(7, row["huurdercode"]);
+            Assert.Equal("Regel 1[Cr]Regel 2", row["opmerking"]);
+        }
+
+        [Fact]
+        public void AlarmSettingIsCreatedAndChanged()
+        {
+            using (var view = new ViewSetAlarmInstellingen(Connector()))
+            {
+                Assert.Equal("10", Connector().SelectQuery("SELECT TekstContract FROM Alarmtypen WHERE KlantCode = 'ZD1'").Rows[0][0].ToString());
+                view.Show();
+                Helpers.Field<NumericUpDown>(view, "nud_Weken").Value = 12;
+                Helpers.Field<Button>(view, "btn_Ok").PerformClick();
+            }
+            using (var view = new ViewSetAlarmInstellingen(Connector()))
+                Assert.Equal(12, Helpers.Field<NumericUpDown>(view, "nud_Weken").Value);
+        }
+
+        [Fact]
+        public void PaymentMethodsAreSaved()
+        {
+            using (var view = new ViewSetBetalingsWijze(Connector()))
+            {
+                var table = (DataTable)Helpers.Field<DataGridView>(view, "dgvBetalingswijzen").DataSource;
+                Assert.Equal("Incasso", table.Rows[0]["Omschrijving"]);
+                table.Rows.Add("BW2", "Acceptgiro");
+                view.Show();
+                Helpers.Field<Button>(view, "btn_Ok").PerformClick();
+            }
+            var rows = Connector().SelectQuery("SELECT m225id FROM XBasBetalingswijze WHERE m225crel = ? ORDER BY m225id", "ZD1");
+            Assert.Equal(new[] { "BW1", "BW2" }, rows.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+    }
+}
