@@ -25,15 +25,23 @@ namespace tests
             }
         }
 
-        /// <summary>Runs an action that ends on a message box, and answers each box it opens.</summary>
-        public static void AnsweringBoxes(Action action)
+        /// <summary>
+        /// Runs an action that ends on a message box, and answers each box it opens: with the
+        /// button whose text is given, or else by closing it.
+        /// </summary>
+        public static void AnsweringBoxes(Action action, string answer = null)
         {
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form form in Application.OpenForms)
-                        if (form.GetType().Name.Contains("MessageBox")) { form.Close(); break; }
+                        if (form.GetType().Name.Contains("MessageBox"))
+                        {
+                            var button = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<Button>(form.Controls), b => b.Text.Replace("&", "") == answer);
+                            if (button != null) button.PerformClick(); else form.Close();
+                            break;
+                        }
                 };
                 timer.Start();
                 action();

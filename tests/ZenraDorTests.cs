@@ -94,6 +94,96 @@ namespace tests
         }
 
         [Fact]
+        public void QuickFilterNarrowsTheListAndItsStatistics()
+        {
+            using (var view = LoadedView())
+            {
+                // Wired as OnLoad wires them.
+                var filter = Helpers.Field<ControlFilter>(view, "controlFilter1");
+                filter.VerversLijst += (ControlFilter._VerversLijst)Delegate.CreateDelegate(typeof(ControlFilter._VerversLijst), view, "setBetterListView1");
+                var stats = new ControlObjectLijstStatistieken();
+                Helpers.Call(view, "setControlVGO", Helpers.Field<Panel>(view, "vooLijstPanel"), stats);
+
+                Helpers.Field<ComboBox>(filter, "boxPlaats").Text = "Amersfoort";
+                Helpers.Call(filter, "ControlFilter_Invoke");
+
+                var list = Helpers.Field<BetterListView>(view, "betterListView1");
+                Assert.Equal("200", Assert.Single(list.Items).Text);
+                Assert.Equal("1", Helpers.Field<Label>(stats, "labelTotaalVgo").Text);
+            }
+        }
+
+        [Fact]
+        public void ContractOverviewListsTheContractsOfTheSelection()
+        {
+            using (var view = LoadedView())
+            {
+                var list = Helpers.Field<BetterListView>(view, "betterListView1");
+                var handle = list.Handle;
+                list.Items[0].Selected = true;
+                Helpers.Call(view, "listViewContractOverzichtLijst");
+                var contracts = Helpers.Field<BetterListView>(view, "betterListView2");
+                var row = Assert.Single(contracts.Items);
+                Assert.Equal(new[] { "100", "01", "", "1", "R1 - Woning", " - Stichting Wonen" }, row.SubItems.Take(6).Select(c => c.Text));
+            }
+        }
+
+        [Fact]
+        public void DeletingAContractAnsweredNoKeepsItsRow()
+        {
+            using (var view = LoadedView())
+            {
+                var list = Helpers.Field<BetterListView>(view, "betterListView1");
+                var handle = list.Handle;
+                list.Items[0].Selected = true;
+                Helpers.Call(view, "listViewContractOverzichtLijst");
+                var contracts = Helpers.Field<BetterListView>(view, "betterListView2");
+                handle = contracts.Handle;
+                contracts.Items[0].Focused = true;
+                Helpers.AnsweringBoxes(() => Helpers.Call(view, "itemVerwijderenToolStripMenuItem_Click", null, EventArgs.Empty), "No");
+                Assert.Single(contracts.Items);
+                Assert.Single(Connector().SelectQuery("SELECT volgnr FROM huurcontract WHERE klantcode = 'ZD1' AND objectcode = '100' AND subobjectcode = '01'").Rows.Cast<DataRow>());
+            }
+        }
+
+        [Fact]
+        public void PanelMenuPutsItsControlInThePanel()
+        {
+            using (var view = LoadedView())
+            {
+                // OnLoad gives each info panel its control before the menu can open.
+                foreach (var name in new[] { "vastgoedPanel", "contractenPanel", "vooPanel" })
+                    Helpers.Field<Panel>(view, name).Controls.Add(new ControlObjectInformatie());
+                var panel = Helpers.Field<Panel>(view, "vastgoedPanel");
+                var menu = Helpers.Field<ContextMenuStrip>(view, "contextMenuStrip1");
+                // A right-click on the panel opens its menu with the panel as source (Mono sets it so).
+                typeof(ContextMenuStrip).GetMethod("SetSourceControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(menu, new object[] { panel });
+                menu.Show(panel, System.Drawing.Point.Empty);
+                Helpers.Call(view, "_panelMenuItem_Click", Helpers.Field<ToolStripMenuItem>(view, "vooBeleidToolStripMenuItem"), EventArgs.Empty);
+                Assert.IsType<ControlObjectBeleid>(Assert.Single(panel.Controls.Cast<Control>()));
+                Helpers.Call(view, "_panelMenuItem_Click", Helpers.Field<ToolStripMenuItem>(view, "opzegTermijnOverzichtToolStripMenuItem"), EventArgs.Empty);
+                Assert.IsType<ControlOpzegTermijn>(Assert.Single(panel.Controls.Cast<Control>()));
+                menu.Close();
+            }
+        }
+
+        [Fact]
+        public void ExtendedFilterOkKeepsTheChosenCode()
+        {
+            Helpers.Sql("DELETE FROM SP_M228Select");
+            Helpers.Sql("INSERT INTO SP_M228Select VALUES ('A', 'Eengezinswoning'), ('B', 'Flat')");
+            Helpers.Sql("CREATE OR REPLACE VIEW ZD1_DBview_relatieSelect AS SELECT m225id AS code, m225naam AS naam FROM xbas_klant WHERE m225cvas = 'ZD1'");
+            using (var dialog = new ViewUitgebreidFilter(Connector()))
+            {
+                dialog.Show();
+                Helpers.Field<ComboBox>(dialog, "cmbM228").SelectedIndex = 2;
+                Helpers.Field<Button>(dialog, "buttonOK").PerformClick();
+                var objects = new List<VastgoedObject> { new VastgoedObject { m228code = "A" }, new VastgoedObject { m228code = "B" } };
+                Assert.Equal("B", Assert.Single(dialog.ApplyFilter(objects)).m228code);
+            }
+        }
+
+        [Fact]
         public void ListFilterLibraryFilters()
         {
             var a = new VastgoedObject { sPlaats = "Utrecht", iBouwjaar = 1965, bActief = true };

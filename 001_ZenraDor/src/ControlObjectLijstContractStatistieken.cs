@@ -31,6 +31,9 @@ namespace ZenraDor
 
         public override void UpdateLabels(List<VastgoedObject> vgoLijst)
         {
+            ClearLabels();
+            if (vgoLijst == null)
+                return;
             List<HuurContract> contracten = vgoLijst.SelectMany(v => v.contracten).ToList();
             iTotaal_Contracten = contracten.Count;
             iActieve_Contracten = contracten.Count(c => c.bActief);

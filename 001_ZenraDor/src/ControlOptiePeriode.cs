@@ -26,6 +26,9 @@ namespace ZenraDor
 
         public override void UpdateLabels(List<VastgoedObject> vgoList)
         {
+            ClearLabels();
+            if (vgoList == null)
+                return;
             labelOptie.Text = string.Join("\n", vgoList.SelectMany(v => v.contracten)
                 .Where(c => c.bActief && c.dtmEindDatumN.HasValue && c.iOptiePeriode > 0)
                 .OrderBy(c => c.dtmEindDatum)

@@ -27,6 +27,9 @@ namespace ZenraDor
 
         public override void UpdateLabels(List<VastgoedObject> vgoList)
         {
+            ClearLabels();
+            if (vgoList == null)
+                return;
             labelOpzeg.Text = string.Join("\n", vgoList.SelectMany(v => v.contracten)
                 .Where(c => c.bActief && c.dtmEindDatumN.HasValue && c.dtmEindOpzegTermijn >= DateTime.Today)
                 .OrderBy(c => c.dtmEindOpzegTermijn)
