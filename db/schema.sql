@@ -148,3 +148,22 @@ CREATE TABLE IF NOT EXISTS SP_M236Select (code VARCHAR(20), naam VARCHAR(80));
 CREATE TABLE IF NOT EXISTS SP_I250ZoekKort (code VARCHAR(20), naam VARCHAR(80));
 CREATE TABLE IF NOT EXISTS SP_NietVerhuurbareRedenSelect (code VARCHAR(20), naam VARCHAR(80));
 CREATE TABLE IF NOT EXISTS SP_ImmoEenheidSelect (M320 VARCHAR(40), M330 VARCHAR(40), M340 VARCHAR(40), M350 VARCHAR(40), M360 VARCHAR(40));
+
+-- 009 objecten: the issued ledgers and the register's record table. A customer's register is a
+-- table named by its code (aanvraagnr, projectid, locatienr, ...), which each customer's database holds.
+CREATE TABLE IF NOT EXISTS afgegeven (
+    aanvraagnr VARCHAR(20), projectid INT, locatienr INT, typeleg VARCHAR(20), flegger VARCHAR(255),
+    leggertype VARCHAR(20), uitgifte VARCHAR(20), uitgifteuur VARCHAR(10), towm VARCHAR(60), user VARCHAR(40),
+    straat VARCHAR(80), huisnr VARCHAR(10), postcode VARCHAR(10), kadgem VARCHAR(60), wijk VARCHAR(60)
+);
+
+-- The digits of a ledger code, e.g. 'L-0042' gives '0042'.
+CREATE OR REPLACE FUNCTION readNum(s VARCHAR(255)) RETURNS VARCHAR(255) DETERMINISTIC
+    RETURN REGEXP_REPLACE(s, '[^0-9]', '');
+
+CREATE TABLE IF NOT EXISTS infrastruct (
+    aanvraagnr VARCHAR(20), user VARCHAR(80), straat VARCHAR(255), huisnr VARCHAR(20), huisadd VARCHAR(80),
+    isdef CHAR(1), informatie VARCHAR(255), move VARCHAR(255), metisdata VARCHAR(255), metisinfo VARCHAR(255),
+    fotoinfo VARCHAR(40), control VARCHAR(255), feedback VARCHAR(40), blobloc VARCHAR(40), blobinfo VARCHAR(255),
+    ebiloc VARCHAR(255)
+);

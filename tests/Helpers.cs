@@ -48,6 +48,21 @@ namespace tests
             }
         }
 
+        /// <summary>Runs an action that opens a dialog of type T, and answers the dialog when it is open.</summary>
+        public static void Answering<T>(Action<T> answer, Action action, Func<T, bool> which = null) where T : Form
+        {
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var form = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(Application.OpenForms), f => which == null || which(f));
+                    if (form != null && form.Visible) { timer.Stop(); answer(form); }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
         public static object Call(object owner, string method, params object[] args) =>
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
 

@@ -7,7 +7,6 @@ using ComponentOwl.BetterListView;
 using Gdbc;
 using IbvUsr;
 using SelectReport;
-using woz_waarde;
 
 namespace objecten
 {
