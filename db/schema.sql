@@ -49,7 +49,19 @@ CREATE TABLE IF NOT EXISTS m720 (
     laatstejaar INT,
     m226code VARCHAR(20),
     tobedrag DECIMAL(12,2),
-    m200code VARCHAR(20)
+    m200code VARCHAR(20),
+    -- 007's filter report: the amounts of an activity and its other category codes.
+    mat_prijs DECIMAL(12,2),
+    aantal_uren DECIMAL(12,2),
+    tarief DECIMAL(12,2),
+    mat_bedrag DECIMAL(12,2),
+    uren_bedrag DECIMAL(12,2),
+    totbedrag DECIMAL(12,2),
+    m262code VARCHAR(20),
+    m214code VARCHAR(20),
+    m210code VARCHAR(20),
+    m206code VARCHAR(20),
+    m216code VARCHAR(20)
 );
 
 CREATE TABLE IF NOT EXISTS m260 (
@@ -67,6 +79,7 @@ CREATE TABLE IF NOT EXISTS m226 (
 CREATE TABLE IF NOT EXISTS m200 (
     i400code VARCHAR(20),
     code VARCHAR(20),
+    omschr VARCHAR(80),
     i242nr INT
 );
 
@@ -167,3 +180,13 @@ CREATE TABLE IF NOT EXISTS infrastruct (
     fotoinfo VARCHAR(40), control VARCHAR(255), feedback VARCHAR(40), blobloc VARCHAR(40), blobinfo VARCHAR(255),
     ebiloc VARCHAR(255)
 );
+
+-- 007 cynefen_diversen: the category tables of the filter report, and the customer's surcharges
+-- (percentages applied one on top of the other, in volgnr order).
+CREATE TABLE IF NOT EXISTS m238 (i400code VARCHAR(20), code VARCHAR(20), omschr VARCHAR(80));
+CREATE TABLE IF NOT EXISTS m262 (i400code VARCHAR(20), code VARCHAR(20), omschr VARCHAR(80));
+CREATE TABLE IF NOT EXISTS m214 (i400code VARCHAR(20), code VARCHAR(20), omschr VARCHAR(80));
+CREATE TABLE IF NOT EXISTS m210 (i400code VARCHAR(20), code VARCHAR(20), omschr VARCHAR(80));
+CREATE TABLE IF NOT EXISTS m206 (i400code VARCHAR(20), code VARCHAR(20), omschr VARCHAR(80));
+CREATE TABLE IF NOT EXISTS m216 (i400code VARCHAR(20), code VARCHAR(20), omschr VARCHAR(80));
+CREATE TABLE IF NOT EXISTS opslag (i400code VARCHAR(20), volgnr INT, perc DECIMAL(5,2));

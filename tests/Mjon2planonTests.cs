@@ -20,13 +20,13 @@ namespace tests
                 Helpers.Sql($"DELETE FROM {table} WHERE i400code = 'PLN1'");
             Helpers.Sql("INSERT INTO i600 VALUES ('PLN1', '21', '03', 'Woning A', 'J'), ('PLN1', '22', '01', 'Woning B', 'J'), ('PLN1', '23', '01', 'Gesloopt', 'N')");
             Helpers.Sql("INSERT INTO m700 VALUES ('PLN1', '21', '03', 7, 'J')");
-            Helpers.Sql("INSERT INTO m720 VALUES " +
+            Helpers.Sql("INSERT INTO m720 (i400code, i600code, i500code, m700nr, i640nr, i200nr, i202nr, t202code, spnr, m260code, omschr1, omschr2, aantal_eh, aantal_eh_tot, mat_eenheid, m238code, cyclus, eerstejaar, laatstejaar, m226code, tobedrag, m200code) VALUES " +
                 "('PLN1', '21', '03', 7, 1, 31, 2, 'A', 1, '350', 'Kozijn', 'schilderen', 4, 4, 'st', 'R1', 6, 2027, 2040, 'C1', 250.00, 'H'), " +
                 "('PLN1', '21', '03', 7, 1, 52, 1, 'B', 2, '400', 'Ketel', 'vervangen', 1, 1, 'st', 'R2', 0, 2030, 2030, 'XX', 900.00, 'H')");
             Helpers.Sql("INSERT INTO m218 (i400code, i200nr, i202nr, t202code, m260code, fysnaam) VALUES ('PLN1', 31, 2, 'A', '350', 'KOZ-01')");
             Helpers.Sql("INSERT INTO m260 VALUES ('PLN1', '350', 'Schilderwerk'), ('PLN1', '400', 'Vervanging')");
             Helpers.Sql("INSERT INTO m226 VALUES ('PLN1', 'C1', 'Schilder')");
-            Helpers.Sql("INSERT INTO m200 VALUES ('PLN1', 'H', 1)");
+            Helpers.Sql("INSERT INTO m200 (i400code, code, i242nr) VALUES ('PLN1', 'H', 1)");
             Helpers.Sql("INSERT INTO i242 VALUES ('PLN1', 1, 21.00)");
         }
 

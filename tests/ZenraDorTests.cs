@@ -240,6 +240,7 @@ namespace tests
             Helpers.Sql("DELETE FROM contract_opmerking WHERE klantcode = 'ZD1' AND volgnr = '9'");
             var vgo = new VastgoedObject { sKlantCode = "ZD1", sObjectCode = "100", sSubObjectCode = "02" };
             // The amounts are written for the comma-decimal culture the program runs in.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
             var dialog = new ViewWijzigContract(vgo, Connector());
             dialog.Show();
@@ -251,7 +252,8 @@ namespace tests
             Helpers.Field<TextBox>(dialog, "txtBedragPerMaand").Text = "100";
             Assert.Equal("1200,00", Helpers.Field<TextBox>(dialog, "txtBedragPerJaar").Text);
             Helpers.Field<TextBox>(dialog, "txtOpmerkingen").Text = "Regel 1\r\nRegel 2";
-            Helpers.AnsweringBoxes(() => Helpers.Call(dialog, "Opslaan"));
+            try { Helpers.AnsweringBoxes(() => Helpers.Call(dialog, "Opslaan")); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
             var saved = Connector().SelectQuery("SELECT huurdercode, opmerking FROM huurcontract h JOIN contract_opmerking o USING (klantcode, objectcode, subobjectcode, ruimtenr, volgnr) WHERE klantcode = 'ZD1' AND volgnr = '9'");
             DataRow row = Assert.Single(saved.Rows.Cast<DataRow>());
             Assert.Equal(7, row["huurdercode"]);

@@ -43,7 +43,7 @@ namespace cynefen_diversen
 
         public IbvUsr.cParameters cParms { get; set; }
         public IbvUsr.cProject cPrj { get; set; }
-        public IbvUsr.user CurUser { get; set; }
+        public IbvUsr.User CurUser { get; set; }
         public IbvUsr.cFilterNaam cFilters { get; set; }
         internal sqlcommands.sqlcommands qlb { get; set; }
         public BetterListView blvObjecten { get; set; }
