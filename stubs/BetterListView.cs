@@ -19,6 +19,9 @@ namespace ComponentOwl.BetterListView
     public enum BetterListViewCheckBoxes { Hidden, TwoState, ThreeState }
     public enum BetterListViewSortMethod { Auto, Text, Number, Numeric, DateTime }
     public enum TextAlignmentHorizontal { Default, Left, Center, Right }
+    [Flags]
+    public enum BetterListViewLabelEditActivation { Default = 0, Immediate = 1, SingleClick = 2, ClickThrough = 4, Keyboard = 8 }
+    public enum BetterListViewSearchMode { Disabled, Prefix, Substring, PrefixOrSubstring }
 
     public delegate void BetterListViewLabelEditEventHandler(object sender, BetterListViewLabelEditEventArgs eventArgs);
     public delegate void BetterListViewLabelEditCancelEventHandler(object sender, BetterListViewLabelEditCancelEventArgs eventArgs);
@@ -169,6 +172,9 @@ namespace ComponentOwl.BetterListView
         public new List<BetterListViewItem> CheckedItems => base.CheckedItems.Cast<BetterListViewItem>().ToList();
         public bool ShowToolTips { get => ShowItemToolTips; set => ShowItemToolTips = value; }
         public bool ShowToolTipsSubItems { get; set; }
+        public BetterListViewLabelEditActivation LabelEditActivation { get; set; }
+        /// <summary>Only an item's own text is edited here; sub-item editing is kept as a setting.</summary>
+        public BetterListViewLabelEditMode LabelEditModeSubItems { get; set; }
 
         public new BetterListViewCheckBoxes CheckBoxes
         {

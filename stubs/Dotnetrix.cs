@@ -1,6 +1,8 @@
 // Stand-in for the third-party Dotnetrix tab control, which no registry serves: a WinForms
-// TabControl that raises SelectedIndexChanging before another page is selected.
+// TabControl that raises SelectedIndexChanging before another page is selected and, without visual
+// styles, draws its tabs in its own colours.
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Dotnetrix.Controls
@@ -20,7 +22,29 @@ namespace Dotnetrix.Controls
 
     public class TabControlEX : TabControl
     {
+        private bool useVisualStyles = true;
+
         public event TabPageChangeEventHandler SelectedIndexChanging;
+
+        public Color TabColor { get; set; } = SystemColors.Control;
+        public Color SelectedTabColor { get; set; } = SystemColors.ControlLightLight;
+        public FontStyle SelectedTabFontStyle { get; set; } = FontStyle.Regular;
+
+        public bool UseVisualStyles
+        {
+            get => useVisualStyles;
+            set { useVisualStyles = value; DrawMode = value ? TabDrawMode.Normal : TabDrawMode.OwnerDrawFixed; }
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            bool selected = e.Index == SelectedIndex;
+            using (Brush back = new SolidBrush(selected ? SelectedTabColor : TabColor))
+                e.Graphics.FillRectangle(back, e.Bounds);
+            using (Font font = new Font(Font, selected ? SelectedTabFontStyle : FontStyle.Regular))
+                TextRenderer.DrawText(e.Graphics, TabPages[e.Index].Text, font, e.Bounds, ForeColor);
+            base.OnDrawItem(e);
+        }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {

@@ -15,12 +15,6 @@ namespace cynefen
 	public partial class MainForm : Form
     {
 
-        private ComponentOwl.BetterListView.BetterListViewSearchMode searchMode;
-        private int[] columnOrder;
-        private int[] columnWidths;
-        private FilterState viewFilter;
-        private global::cynefen.commands.sqlcommands.clIndexering indexingCommand;
-        private classes.MultiYearExport printSettings;
         private string connectionString = StringResolver.GetString(3327);
         private string clientCode = StringResolver.GetString(3465);
         private string sessionCode = "";
@@ -174,9 +168,9 @@ namespace cynefen
 	        InitializeComponent();
         }
 
-        public delegate void _cynefenLoaded(object sender, EventArgs e);
+        public delegate void _cynefenLoaded();
 
-        public delegate void Show_Contracten();
+        public delegate void Show_Contracten(bool bTonen);
 
         public event Show_Contracten _Show_Contracten
         {
@@ -349,7 +343,7 @@ namespace cynefen
 	        this.statusLabel06.Text = StringResolver.GetString(3006) + Assembly.GetExecutingAssembly().GetName().Version.ToString();
 	        if (this.CurUser == null)
 	        {
-	            this.CurUser = new IbvUsr.user();
+	            this.CurUser = new IbvUsr.User();
 	            this.CurUser.sUsrName = this.statusLabel02.Text;
 	        }
 

@@ -60,7 +60,7 @@ namespace cynefen
       /// <summary>
       /// Logged-in user; whatever depends on the user's rights reads it from here.
       /// </summary>
-      public IbvUsr.user CurUser
+      public IbvUsr.User CurUser
       {
           get { return this.currentUser; }
           set { currentUser = value; }
@@ -190,7 +190,7 @@ namespace cynefen
       private commands.sqlcommands sqlCommands;
       private IbvUsr.cParameters parameters;
       private IbvUsr.cProject project;
-      private IbvUsr.user currentUser;
+      private IbvUsr.User currentUser;
       private IbvUsr.cFilterNaam filterSet;
       /// <summary>
       /// Current state of the item-list filter, kept apart from the named filter set in filterSet.

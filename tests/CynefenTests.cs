@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using cynefen;
+using IbvUsr;
+using Xunit;
+
+namespace tests
+{
+    public class CynefenTests
+    {
+        /// <summary>The planning as mainmodule creates it, with the shell's properties and events set.</summary>
+        static MainForm Hosted(List<string> events)
+        {
+            var form = new MainForm
+            {
+                cParms = new cParameters { sConnection = Helpers.Odbc, sKlantCode = "CY1", sGebruiker = "tester", sDatabase = "enterprise", sServer = "localhost" },
+                cPrj = new cProject { sProject = "P1", bMuteer = false, sDecimal = ",", sDatum = "dd-MM-yyyy" },
+                CurUser = new User { sUsrName = "tester", sMuteren = "J", sNiveau = "1", sWWCynefen = "", sConceptCynefen = "" },
+                cFilters = new cFilterNaam(),
+            };
+            form.cynefenLoaded += () => events.Add("loaded");
+            form._Send_SelectieChanged += () => events.Add("selection");
+            form._Show_Contracten += shown => events.Add("contracts " + shown);
+            return form;
+        }
+
+        /// <summary>The overview rows as the start-up load would put them in the list: object code and sub-code first.</summary>
+        static ListView Overview(MainForm form)
+        {
+            var list = Helpers.Field<ListView>(form, "listView");
+            var handle = list.Handle;
+            foreach (var row in new[] { new[] { "20", "02", "B" }, new[] { "10", "01", "A" }, new[] { "3", "01", "C" } })
+                list.Items.Add(new ListViewItem(row));
+            return list;
+        }
+
+        [Fact]
+        public void StartUpRunsUpToItsHiddenDataAndStopsThere()
+        {
+            var events = new List<string>();
+            using (var form = Hosted(events))
+            {
+                var error = Assert.Throws<TargetInvocationException>(() => Helpers.Call(form, "InitializeMainData", null, EventArgs.Empty));
+                Assert.IsType<IndexOutOfRangeException>(error.InnerException);
+                Assert.DoesNotContain("loaded", events);
+            }
+        }
+
+        [Fact]
+        public void HostSurfaceHandsTheSelectionBackAndRaisesItsEvents()
+        {
+            var events = new List<string>();
+            using (var form = Hosted(events))
+            {
+                Overview(form);
+                form._TObjectenShow(new List<clObject> { new clObject { sI600 = "10", sI500 = "01" } }, 0);
+                Assert.Contains("selection", events);
+                var selected = Assert.Single(form._TObjectenSelected());
+                Assert.Equal("10/01", selected.sI600 + "/" + selected.sI500);
+
+                form._Contracten_Show();
+                Assert.Contains("contracts True", events);
+
+                form._Muteerbaar();
+                Assert.False(Helpers.Field<Control>(form, "measureControl").Enabled);
+                form.cPrj.bMuteer = true;
+                form._Muteerbaar();
+                Assert.True(Helpers.Field<Control>(form, "measureControl").Enabled);
+            }
+        }
+
+        [Fact]
+        public void ColumnClickSortsAndASecondClickReverses()
+        {
+            using (var form = Hosted(new List<string>()))
+            {
+                var list = Overview(form);
+                Helpers.Call(form, "bfu", list, new ColumnClickEventArgs(0));
+                Assert.Equal(new[] { "3", "10", "20" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Helpers.Call(form, "bfu", list, new ColumnClickEventArgs(0));
+                Assert.Equal(new[] { "20", "10", "3" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+            }
+        }
+    }
+}
