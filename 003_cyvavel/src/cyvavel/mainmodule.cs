@@ -134,7 +134,7 @@ namespace cyvavel {
     private datcons.MainForm datconsForm { get; set; }
     private contracten.frmContracten contractenForm { get; set; }
     private conditie.conditie conditieForm { get; set; }
-    private cynefen.cynefen cynefenForm { get; set; }
+    private cynefen.MainForm cynefenForm { get; set; }
     private pjp.pjp pjpForm { get; set; }
     private Relaties.Relatie relatieForm { get; set; }
     private ZenraDor.ViewMain updateForm { get; set; }
@@ -442,8 +442,8 @@ namespace cyvavel {
       subGetSelectedObjects();
       if (cynefenForm == null) {
         subDelayShow();
-        cynefenForm = new cynefen.cynefen();
-        cynefenForm.cynefenLoaded += new cynefen.cynefen._cynefenLoaded(subDelayClose);
+        cynefenForm = new cynefen.MainForm();
+        cynefenForm.cynefenLoaded += new cynefen.MainForm._cynefenLoaded(subDelayClose);
         cynefenForm.cParms = cParms;
         cynefenForm.cPrj = cPrj;
         cynefenForm.CurUser = CurUser;
@@ -452,8 +452,8 @@ namespace cyvavel {
 				cynefenForm.FormBorderStyle = FormBorderStyle.None;
 				cynefenForm.TopLevel = false;
 				cynefenForm.WindowState = FormWindowState.Normal;
-				cynefenForm._Send_SelectieChanged += new cynefen.cynefen.Send_SelectieChanged(subSelectedObjectenChanged);
-				cynefenForm._Show_Contracten += new cynefen.cynefen.Show_Contracten(subCynefenContractToolbar);
+				cynefenForm._Send_SelectieChanged += new cynefen.MainForm.Send_SelectieChanged(subSelectedObjectenChanged);
+				cynefenForm._Show_Contracten += new cynefen.MainForm.Show_Contracten(subCynefenContractToolbar);
 
 				pnlMaster.Controls.Add(cynefenForm);
 				subHideOtherForms(StringTable.aaq(15054));
@@ -647,8 +647,7 @@ namespace cyvavel {
         if (bmForm != null) bmForm._Muteerbaar();
         if (contractenForm != null) contractenForm._Muteerbaar();
         if (relatieForm != null) relatieForm._Muteerbaar();
-        // This checks pjpForm but calls cynefenForm; if cynefenForm is null here it throws.
-        if (pjpForm != null) cynefenForm._Muteerbaar();
+        if (pjpForm != null) pjpForm._Muteerbaar();
       }
 
       // Keeps the read-only suffix on the orb text exactly once. When the project becomes editable
@@ -728,6 +727,16 @@ namespace cyvavel {
       bool btmp = creeer_Omhuisreeks();
       if (!btmp) return;
       importwizzard.view.object_exporteer frm = new importwizzard.view.object_exporteer();
+      frm.sConnection = QueryLibrary.aeg.ConnectionString;
+      frm.cParms = cParms;
+      frm.ShowDialog();
+      frm.Dispose();
+    }
+
+    private void btnObjectImport_Click(object sender, EventArgs e) {
+      bool btmp = creeer_Omhuisreeks();
+      if (!btmp) return;
+      importwizzard.view.object_importeer frm = new importwizzard.view.object_importeer();
       frm.sConnection = QueryLibrary.aeg.ConnectionString;
       frm.cParms = cParms;
       frm.ShowDialog();
