@@ -67,11 +67,19 @@ namespace tests
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
 
         /// <summary>Sets a field of a form or control, by its name.</summary>
-        public static void Set(object owner, string name, object value) =>
-            owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
+        public static void Set(object owner, string name, object value)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            var field = owner.GetType().GetField(name, all);
+            if (field != null) field.SetValue(owner, value); else owner.GetType().GetProperty(name, all).SetValue(owner, value);
+        }
 
         /// <summary>A designer field of a form or control, by its name.</summary>
-        public static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        public static T Field<T>(object owner, string name)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            var field = owner.GetType().GetField(name, all);
+            return (T)(field != null ? field.GetValue(owner) : owner.GetType().GetProperty(name, all).GetValue(owner));
+        }
     }
 }

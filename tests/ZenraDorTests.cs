@@ -44,8 +44,7 @@ namespace tests
             var view = new ViewMain();
             var connector = Connector();
             Helpers.Set(view, "zenradorConnector", connector);
-            view.GetType().GetProperty("ContractOverview", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
-                .SetValue(view, new contractenoverzicht { connector = connector });
+            Helpers.Set(view, "ContractOverview", new contractenoverzicht { connector = connector });
             Helpers.Call(view, "setBetterListView1");
             return view;
         }

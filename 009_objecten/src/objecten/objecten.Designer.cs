@@ -93,7 +93,7 @@ namespace objecten
             InitializeComponent();
         }
 
-        /// <summary>Takes over what the shell handed in, then tells it the module has loaded.</summary>
+        /// <summary>Takes over what the shell handed in, then shows its tabs and tells the shell it has loaded.</summary>
         private void objecten_Load(object sender, EventArgs e)
         {
             if (cParms != null)
@@ -108,6 +108,8 @@ namespace objecten
                 sDecimal = Project.sDecimal;
             mainList.Enabled = false;
             worker.RunWorkerAsync();
+            // Loaded: the tabs the shell hid while loading come back, and the shell is told.
+            MainTabs.Visible = true;
             _Send_CloseDelay?.Invoke();
         }
 
