@@ -31,32 +31,22 @@ namespace tests
         /// </summary>
         public static void AnsweringBoxes(Action action, string answer = null)
         {
-            using (var timer = new Timer { Interval = 200 })
+            Answering<Form>(box =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms)
-                        if (form.GetType().Name.Contains("MessageBox"))
-                        {
-                            var button = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<Button>(form.Controls), b => b.Text.Replace("&", "") == answer);
-                            if (button != null) button.PerformClick(); else form.Close();
-                            break;
-                        }
-                };
-                timer.Start();
-                action();
-            }
+                var button = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<Button>(box.Controls), b => b.Text.Replace("&", "") == answer);
+                if (button != null) button.PerformClick(); else box.Close();
+            }, action, form => form.GetType().Name.Contains("MessageBox"));
         }
 
-        /// <summary>Runs an action that opens a dialog of type T, and answers the dialog when it is open.</summary>
+        /// <summary>Runs an action that opens dialogs of type T, and answers each one when it is open.</summary>
         public static void Answering<T>(Action<T> answer, Action action, Func<T, bool> which = null) where T : Form
         {
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    var form = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(Application.OpenForms), f => which == null || which(f));
-                    if (form != null && form.Visible) { timer.Stop(); answer(form); }
+                    var form = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(Application.OpenForms), f => f.Visible && (which == null || which(f)));
+                    if (form != null) answer(form);
                 };
                 timer.Start();
                 action();
