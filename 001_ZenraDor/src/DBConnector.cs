@@ -1,7 +1,8 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
+using System.Data.Common;
 using System.Text.RegularExpressions;
+using Gdbc;
 
 namespace ZenraDor
 {
@@ -32,37 +33,29 @@ namespace ZenraDor
             return SelectQuery("SELECT * FROM " + sTabel);
         }
 
-        protected DataTable Select(OdbcCommand cmd)
+        protected DataTable Select(DbCommand cmd)
         {
-            using (OdbcConnection connection = new OdbcConnection(sConnectionString))
-            {
-                connection.Open();
-                cmd.Connection = connection;
-                OdbcDataAdapter adapter = new OdbcDataAdapter(cmd);
-                DataTable dataTable = new DataTable();
-                adapter.Fill(dataTable);
-                adapter.Dispose();
-                return dataTable;
-            }
+            return Verbinding().DBselect(cmd);
         }
 
-        protected int Modify(OdbcCommand cmd)
+        protected int Modify(DbCommand cmd)
         {
-            using (OdbcConnection connection = new OdbcConnection(sConnectionString))
-            {
-                connection.Open();
-                cmd.Connection = connection;
-                return cmd.ExecuteNonQuery();
-            }
+            return Verbinding().DBmodify(cmd);
         }
 
         /// <summary>Een commando met de waarden als parameters, in de volgorde van de vraagtekens.</summary>
-        protected static OdbcCommand Commando(string sQuery, params object[] waarden)
+        protected DbCommand Commando(string sQuery, params object[] waarden)
         {
-            OdbcCommand cmd = new OdbcCommand(sQuery);
+            GenericDbConnector db = Verbinding();
+            DbCommand cmd = db.NewCommand(sQuery);
             foreach (object waarde in waarden)
-                cmd.Parameters.AddWithValue("?", waarde ?? DBNull.Value);
+                cmd.Parameters.Add(db.NewParameter("?", waarde));
             return cmd;
+        }
+
+        private GenericDbConnector Verbinding()
+        {
+            return new GenericDbConnector(GenericDbConnector.ProviderTypes.odbc) { ConnectionString = sConnectionString };
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
 using System.Text.RegularExpressions;
 
 namespace sqlcommands
@@ -16,18 +15,12 @@ namespace sqlcommands
 
         private DataTable Select(string sql, params object[] waarden)
         {
-            using (OdbcConnection dbConnection = new OdbcConnection(sConnection))
-            {
-                dbConnection.Open();
-                OdbcDataAdapter da = new OdbcDataAdapter(sql, dbConnection);
-                da.SelectCommand.Parameters.AddWithValue("@i400code", sI400 ?? "");
-                foreach (object waarde in waarden)
-                    da.SelectCommand.Parameters.AddWithValue("?", waarde ?? "");
-                DataTable myTable = new DataTable();
-                da.Fill(myTable);
-                da.Dispose();
-                return myTable;
-            }
+            Gdbc.GenericDbConnector db = new Gdbc.GenericDbConnector(Gdbc.GenericDbConnector.ProviderTypes.odbc) { ConnectionString = sConnection };
+            System.Data.Common.DbCommand cmd = db.NewCommand(sql);
+            cmd.Parameters.Add(db.NewParameter("@i400code", sI400 ?? ""));
+            foreach (object waarde in waarden)
+                cmd.Parameters.Add(db.NewParameter("?", waarde ?? ""));
+            return db.DBselect(cmd);
         }
 
         /// <summary>The activities of one maintenance card, or null when it has none.</summary>

@@ -93,8 +93,8 @@ namespace Gdbc
                 connection.Open();
                 cmd.Connection = connection;
                 DataTable dt = new DataTable();
-                using (DbDataReader reader = cmd.ExecuteReader())
-                    dt.Load(reader);
+                using (OdbcDataAdapter adapter = new OdbcDataAdapter((OdbcCommand)cmd))
+                    adapter.Fill(dt);
                 return dt;
             }
         }
