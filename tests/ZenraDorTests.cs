@@ -112,17 +112,22 @@ namespace tests
             }
         }
 
+        /// <summary>Selects the first object of the list and builds the contract overview from it.</summary>
+        static BetterListView OverviewOfFirstObject(ViewMain view)
+        {
+            var list = Helpers.Field<BetterListView>(view, "betterListView1");
+            var handle = list.Handle;
+            list.Items[0].Selected = true;
+            Helpers.Call(view, "listViewContractOverzichtLijst");
+            return Helpers.Field<BetterListView>(view, "betterListView2");
+        }
+
         [Fact]
         public void ContractOverviewListsTheContractsOfTheSelection()
         {
             using (var view = LoadedView())
             {
-                var list = Helpers.Field<BetterListView>(view, "betterListView1");
-                var handle = list.Handle;
-                list.Items[0].Selected = true;
-                Helpers.Call(view, "listViewContractOverzichtLijst");
-                var contracts = Helpers.Field<BetterListView>(view, "betterListView2");
-                var row = Assert.Single(contracts.Items);
+                var row = Assert.Single(OverviewOfFirstObject(view).Items);
                 Assert.Equal(new[] { "100", "01", "", "1", "R1 - Woning", " - Stichting Wonen" }, row.SubItems.Take(6).Select(c => c.Text));
             }
         }
@@ -132,12 +137,8 @@ namespace tests
         {
             using (var view = LoadedView())
             {
-                var list = Helpers.Field<BetterListView>(view, "betterListView1");
-                var handle = list.Handle;
-                list.Items[0].Selected = true;
-                Helpers.Call(view, "listViewContractOverzichtLijst");
-                var contracts = Helpers.Field<BetterListView>(view, "betterListView2");
-                handle = contracts.Handle;
+                var contracts = OverviewOfFirstObject(view);
+                var handle = contracts.Handle;
                 contracts.Items[0].Focused = true;
                 Helpers.AnsweringBoxes(() => Helpers.Call(view, "itemVerwijderenToolStripMenuItem_Click", null, EventArgs.Empty), "No");
                 Assert.Single(contracts.Items);
