@@ -162,6 +162,17 @@ CREATE TABLE IF NOT EXISTS SP_I250ZoekKort (code VARCHAR(20), naam VARCHAR(80));
 CREATE TABLE IF NOT EXISTS SP_NietVerhuurbareRedenSelect (code VARCHAR(20), naam VARCHAR(80));
 CREATE TABLE IF NOT EXISTS SP_ImmoEenheidSelect (M320 VARCHAR(40), M330 VARCHAR(40), M340 VARCHAR(40), M350 VARCHAR(40), M360 VARCHAR(40));
 
+-- The property panel's general data and its code lists. The panel reads their columns under hidden
+-- names, so their plainest form is a code and its description.
+CREATE TABLE IF NOT EXISTS tbAlgemeenGegevens (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS tbAankoop (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS tbOpleveren (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS tbOplever2 (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS tbOplever3 (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS tbBNW (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS tbEnergieAanwezig (code VARCHAR(20), naam VARCHAR(80));
+CREATE TABLE IF NOT EXISTS tbEnergieAanzienLabels (code VARCHAR(20), naam VARCHAR(80));
+
 -- 009 objecten: the issued ledgers and the register's record table. A customer's register is a
 -- table named by its code (aanvraagnr, projectid, locatienr, ...), which each customer's database holds.
 CREATE TABLE IF NOT EXISTS afgegeven (

@@ -24,10 +24,11 @@ namespace tests
                 "('ZD1', '100', '01', 'Flat Noord', '', 'Kerkstraat', '12', 'a', '1234AB', 'Utrecht', 'Centrum', 'Oost', 1965, 4, 'woning', 'J'), " +
                 "('ZD1', '100', '02', 'Flat Noord', 'Blok B', 'Kerkstraat', '14', '', '1234AB', 'Utrecht', 'Centrum', 'Oost', 1970, 2, 'woning', 'N'), " +
                 "('ZD1', '200', '01', 'Kantoor', '', 'Markt', '1', '', '3811AA', 'Amersfoort', 'Binnenstad', 'West', 1990, 1, 'kantoor', 'j')");
-            Helpers.Sql("INSERT INTO xbas_klant VALUES (7, 'XBasKlant7', 'ZD1', 'Stichting Wonen', ' 1')");
+            Helpers.Sql("INSERT INTO xbas_klant VALUES (7, 'XBasKlant7', 'ZD1', 'Stichting Wonen', ' 1'), (8, 'XBasKlant8', 'ZD1', 'Woonbond', ' 1')");
+            Helpers.Sql("CREATE OR REPLACE VIEW ZD1_DBview_relatieSelect AS SELECT m225id AS code, m225naam AS naam FROM xbas_klant WHERE m225cvas = 'ZD1'");
             Helpers.Sql("DELETE FROM basobj WHERE m218cvas = 'ZD1'");
             Helpers.Sql("DELETE FROM basobr WHERE m219cvas = 'ZD1'");
-            Helpers.Sql("INSERT INTO basobj VALUES ('ZD1', 'ZAK', '100', 'Flat Noord', '02', 'Blok B')");
+            Helpers.Sql("INSERT INTO basobj VALUES ('ZD1', 'ZAK', '100', 'Flat Noord', '01', 'Blok A'), ('ZD1', 'ZAK', '100', 'Flat Noord', '02', 'Blok B')");
             Helpers.Sql("INSERT INTO basobr VALUES ('ZD1', 'ZAK', '100', '02', 'R1', 'Woning')");
             Helpers.Sql("INSERT INTO prive_huurder VALUES ('ZD1', 'P9', 'Jansen', '030-1234', '06-1234')");
             Helpers.Sql("INSERT INTO XBasBetalingswijze VALUES ('ZD1', 'BW1', 'Incasso', 'Incasso')");
@@ -38,14 +39,29 @@ namespace tests
 
         static InformixConnector Connector() => new InformixConnector("enterprise@localhost", "tester", Helpers.Odbc, "ZD1");
 
-        /// <summary>ViewMain as the shell creates it, with the connector its OnLoad would make, and the list loaded.</summary>
+        /// <summary>
+        /// ViewMain as mainmodule.btnUpdate_Click creates it: docked in the shell's panel and shown.
+        /// Its database check at start shows a box for each of its (hidden) statements.
+        /// </summary>
         static ViewMain LoadedView()
         {
+            var shell = new Form();
+            var pnlMaster = new Panel { Dock = DockStyle.Fill };
+            shell.Controls.Add(pnlMaster);
+            shell.Show();
             var view = new ViewMain();
-            var connector = Connector();
-            Helpers.Set(view, "zenradorConnector", connector);
-            Helpers.Set(view, "ContractOverview", new contractenoverzicht { connector = connector });
-            Helpers.Call(view, "setBetterListView1");
+            view.moduleLoaded += () => { };
+            view.cParms = new IbvUsr.cParameters { sConnection = Helpers.Odbc, sKlantCode = "ZD1", sGebruiker = "TESTER", sDatabase = "enterprise", sServer = "localhost" };
+            view.CurUser = new IbvUsr.User { sUsrName = "TESTER", sMuteren = "J" };
+            view.cPrj = new IbvUsr.cProject { sProject = "P1" };
+            view.Dock = DockStyle.Fill;
+            view.FormBorderStyle = FormBorderStyle.None;
+            view.TopLevel = false;
+            pnlMaster.Controls.Add(view);
+            view._tabPagesHide();
+            Helpers.AnsweringBoxes(view.Show);
+            view.moduleGeladen();
+            view.Disposed += (s, e) => shell.Dispose();
             return view;
         }
 
@@ -54,6 +70,7 @@ namespace tests
         {
             using (var view = LoadedView())
             {
+                Assert.True(view.Enabled);
                 // All objects are loaded; the filter starts on active objects only.
                 var objects = Helpers.Field<List<VastgoedObject>>(view, "objList");
                 Assert.Equal(new[] { "100-01", "100-02", "200-01" }, objects.Select(o => o.sObjectCode + "-" + o.sSubObjectCode));
@@ -97,14 +114,11 @@ namespace tests
         {
             using (var view = LoadedView())
             {
-                // Wired as OnLoad wires them.
                 var filter = Helpers.Field<ControlFilter>(view, "controlFilter1");
-                filter.VerversLijst += (ControlFilter._VerversLijst)Delegate.CreateDelegate(typeof(ControlFilter._VerversLijst), view, "setBetterListView1");
-                var stats = new ControlObjectLijstStatistieken();
-                Helpers.Call(view, "setControlVGO", Helpers.Field<Panel>(view, "vooLijstPanel"), stats);
+                var stats = (ControlObjectLijstStatistieken)Helpers.Field<Panel>(view, "vooLijstPanel").Controls[0];
 
                 Helpers.Field<ComboBox>(filter, "boxPlaats").Text = "Amersfoort";
-                Helpers.Call(filter, "ControlFilter_Invoke");
+                Helpers.Field<Button>(filter, "buttonFilter").PerformClick();
 
                 var list = Helpers.Field<BetterListView>(view, "betterListView1");
                 Assert.Equal("200", Assert.Single(list.Items).Text);
@@ -151,9 +165,6 @@ namespace tests
         {
             using (var view = LoadedView())
             {
-                // OnLoad gives each info panel its control before the menu can open.
-                foreach (var name in new[] { "vastgoedPanel", "contractenPanel", "vooPanel" })
-                    Helpers.Field<Panel>(view, name).Controls.Add(new ControlObjectInformatie());
                 var panel = Helpers.Field<Panel>(view, "vastgoedPanel");
                 var menu = Helpers.Field<ContextMenuStrip>(view, "contextMenuStrip1");
                 // A right-click on the panel opens its menu with the panel as source (Mono sets it so).
@@ -167,19 +178,40 @@ namespace tests
             }
         }
 
-        [Fact]
-        public void ExtendedFilterOkKeepsTheChosenCode()
+        /// <summary>Opens the extended filter by a click on its picture, and answers it once.</summary>
+        static void ExtendedFilter(ControlFilter filter, Action<ViewUitgebreidFilter> answer)
         {
-            Helpers.Sql("DELETE FROM SP_M228Select");
-            Helpers.Sql("INSERT INTO SP_M228Select VALUES ('A', 'Eengezinswoning'), ('B', 'Flat')");
-            Helpers.Sql("CREATE OR REPLACE VIEW ZD1_DBview_relatieSelect AS SELECT m225id AS code, m225naam AS naam FROM xbas_klant WHERE m225cvas = 'ZD1'");
-            using (var dialog = new ViewUitgebreidFilter(Connector()))
+            int opened = 0;
+            Helpers.Answering<ViewUitgebreidFilter>(dialog =>
             {
-                dialog.Show();
-                Helpers.Field<ComboBox>(dialog, "cmbM228").SelectedIndex = 2;
+                // A dialog that is still open after its answer is closed here, and fails the test.
+                if (opened++ > 0) { dialog.Hide(); return; }
+                answer(dialog);
                 Helpers.Field<Button>(dialog, "buttonOK").PerformClick();
-                var objects = new List<VastgoedObject> { new VastgoedObject { m228code = "A" }, new VastgoedObject { m228code = "B" } };
-                Assert.Equal("B", Assert.Single(dialog.ApplyFilter(objects)).m228code);
+            }, () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(Helpers.Field<PictureBox>(filter, "ctrlUitgebreidFilter"), new object[] { EventArgs.Empty }));
+            Assert.Equal(1, opened);
+        }
+
+        [Fact]
+        public void ExtendedFilterClosesOnOkAndNarrowsTheListToTheChosenTenant()
+        {
+            using (var view = LoadedView())
+            {
+                var filter = Helpers.Field<ControlFilter>(view, "controlFilter1");
+                var list = Helpers.Field<BetterListView>(view, "betterListView1");
+                ExtendedFilter(filter, dialog => { });
+                Helpers.Field<Button>(filter, "buttonFilter").PerformClick();
+                Assert.Equal(2, list.Items.Count);
+
+                ExtendedFilter(filter, dialog =>
+                {
+                    var tenants = Helpers.Field<ComboBox>(dialog, "cmbHuurder");
+                    tenants.SelectedIndex = tenants.FindStringExact("Stichting Wonen");
+                    Assert.Equal("7", Helpers.Field<TextBox>(dialog, "txtHuurder").Text);
+                });
+                Helpers.Field<Button>(filter, "buttonFilter").PerformClick();
+                Assert.Equal("100", Assert.Single(list.Items).Text);
             }
         }
 
@@ -234,7 +266,7 @@ namespace tests
         }
 
         [Fact]
-        public void ContractDialogAddsAContract()
+        public void ContractDialogAddsAContractChosenInItsLists()
         {
             Helpers.Sql("DELETE FROM huurcontract WHERE klantcode = 'ZD1' AND volgnr = '9'");
             Helpers.Sql("DELETE FROM contract_opmerking WHERE klantcode = 'ZD1' AND volgnr = '9'");
@@ -246,18 +278,21 @@ namespace tests
             dialog.Show();
             Application.DoEvents();
             Helpers.Field<TextBox>(dialog, "txtVolgNr").Text = "9";
-            Helpers.Field<TextBox>(dialog, "txtSubObjectCode").Text = "02";
-            Helpers.Field<ComboBox>(dialog, "cmbHuurder").SelectedValue = "XBasKlant7";
-            Helpers.Field<TextBox>(dialog, "txtHuurderCode").Text = "7";
+            // Sub-object and tenant are chosen as the lists show them at first.
+            foreach (var choice in new[] { ("cmbSubObject", "Blok B"), ("cmbHuurder", "Stichting Wonen"), ("cmbVerhuurder", "Woonbond"), ("cmbBetalingswijze", "Incasso") })
+            {
+                var combo = Helpers.Field<ComboBox>(dialog, choice.Item1);
+                combo.SelectedIndex = combo.FindStringExact(choice.Item2);
+            }
             Helpers.Field<TextBox>(dialog, "txtBedragPerMaand").Text = "100";
             Assert.Equal("1200,00", Helpers.Field<TextBox>(dialog, "txtBedragPerJaar").Text);
             Helpers.Field<TextBox>(dialog, "txtOpmerkingen").Text = "Regel 1\r\nRegel 2";
-            try { Helpers.AnsweringBoxes(() => Helpers.Call(dialog, "Opslaan")); }
+            try { Helpers.AnsweringBoxes(Helpers.Field<Button>(dialog, "btnOpslaan").PerformClick); }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
-            var saved = Connector().SelectQuery("SELECT huurdercode, opmerking FROM huurcontract h JOIN contract_opmerking o USING (klantcode, objectcode, subobjectcode, ruimtenr, volgnr) WHERE klantcode = 'ZD1' AND volgnr = '9'");
+            Assert.True(dialog.IsDisposed);
+            var saved = Connector().SelectQuery("SELECT subobjectcode, huurdercode, verhuurdercode, betalingswijzecode, opmerking FROM huurcontract h JOIN contract_opmerking o USING (klantcode, objectcode, subobjectcode, ruimtenr, volgnr) WHERE klantcode = 'ZD1' AND volgnr = '9'");
             DataRow row = Assert.Single(saved.Rows.Cast<DataRow>());
-            Assert.Equal(7, row["huurdercode"]);
-            Assert.Equal("Regel 1[Cr]Regel 2", row["opmerking"]);
+            Assert.Equal(new object[] { "02", 7, "8", "BW1", "Regel 1[Cr]Regel 2" }, row.ItemArray);
         }
 
         [Fact]

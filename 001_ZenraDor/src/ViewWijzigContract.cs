@@ -491,9 +491,9 @@ namespace ZenraDor
 			txtSubObjectCode.Text = hContract.sSubObjectCode;
 			DataTable dataTable = dtObjecten.Clone();
 			dataTable = dtObjecten.Select($"m218cobj = '{hContract.sObjectCode}'").CopyToDataTable();
-			cmbSubObject.DataSource = new BindingSource(dataTable, "");
 			cmbSubObject.DisplayMember = "m219omsc";
 			cmbSubObject.ValueMember = "m219csob";
+			cmbSubObject.DataSource = new BindingSource(dataTable, "");
 			cmbSubObject.SelectedValue = hContract.sSubObjectCode;
 			txtRuimteNr.Text = hContract.sRuimteNr;
 			DataTable dataTable2 = dtRuimten.Clone();
@@ -506,9 +506,9 @@ namespace ZenraDor
 			}
 
 			dataTable2.Rows.InsertAt(dataTable2.NewRow(), 0);
-			cmbRuimte.DataSource = new BindingSource(dataTable2, "");
 			cmbRuimte.DisplayMember = "m219omsc";
 			cmbRuimte.ValueMember = "m219crui";
+			cmbRuimte.DataSource = new BindingSource(dataTable2, "");
 			cmbRuimte.SelectedValue = hContract.sRuimteNr;
 			// Setting Value outside MinDate..MaxDate throws, so an unset or out-of-range start
 			// date shows today instead.
@@ -540,9 +540,9 @@ namespace ZenraDor
 			txtHuurderCode.Text = string.Concat(hContract.iHuurderCode);
 			// Binding can raise SelectedValueChanged, which rewrites txtHuurderCode; the explicit
 			// selection below sets it again for the stored tenant.
-			cmbHuurder.DataSource = AlleRelaties;
 			cmbHuurder.DisplayMember = "m225naam";
 			cmbHuurder.ValueMember = "m225crel";
+			cmbHuurder.DataSource = AlleRelaties;
 			// A tenant code of 0 means no tenant, and the combo keeps its default selection.
 			if (hContract.iHuurderCode != 0 && cmbHuurder.Items.Count > 0)
 			{
@@ -557,9 +557,9 @@ namespace ZenraDor
 			}
 
 			txtVerhuurderCode.Text = string.Concat(hContract.iVerhuurderCode);
-			cmbVerhuurder.DataSource = Verhuurders;
 			cmbVerhuurder.DisplayMember = "m225naam";
 			cmbVerhuurder.ValueMember = "m225id";
+			cmbVerhuurder.DataSource = Verhuurders;
 			if (hContract.iVerhuurderCode.HasValue && cmbVerhuurder.Items.Count > 0)
 			{
 				cmbVerhuurder.SelectedValue = hContract.iVerhuurderCode.Value;
@@ -574,9 +574,9 @@ namespace ZenraDor
 			txtIBAN.Text = hContract.sIBANnr;
 			txtBedragPerMaand.Text = hContract.sBedragPerMaand;
 			txtBetalingswijzeCode.Text = hContract.sBetalingswijzeCode;
-			cmbBetalingswijze.DataSource = dtBetalingswijzen;
 			cmbBetalingswijze.DisplayMember = "m219omsc";
 			cmbBetalingswijze.ValueMember = "m225id";
+			cmbBetalingswijze.DataSource = dtBetalingswijzen;
 			if (hContract.sBetalingswijzeCode != null && cmbBetalingswijze.Items.Count > 0)
 			{
 				cmbBetalingswijze.SelectedValue = hContract.sBetalingswijzeCode;

@@ -184,12 +184,12 @@ namespace ZenraDor.View.Controls.Filter
 			cmbHuurder.ValueMember = "code";
 			// Bind to the combo's own BindingSource, not the table, so this text box follows its
 			// own combo box.
-			txtHuurder.DataBindings.Add(new Binding("Text", cmbHuurder.DataSource, "code"));
+			txtHuurder.DataBindings.Add(new Binding("Text", cmbHuurder.DataSource, "code", true, DataSourceUpdateMode.Never));
 
 			cmbVerhuurder.DataSource = new BindingSource(dtRelaties, "");
 			cmbVerhuurder.DisplayMember = "naam";
 			cmbVerhuurder.ValueMember = "code";
-			txtVerhuurder.DataBindings.Add(new Binding("Text", cmbVerhuurder.DataSource, "code"));
+			txtVerhuurder.DataBindings.Add(new Binding("Text", cmbVerhuurder.DataSource, "code", true, DataSourceUpdateMode.Never));
 		}
 		/// <summary>
 		/// A value of -1 (no item) and 0 (the blank row) both count as no selection.
@@ -322,10 +322,10 @@ namespace ZenraDor.View.Controls.Filter
 						cmbI252.SelectedValue = txtI252.Text;
 						break;
 					case "txtHuurder":
-						cmbHuurder.SelectedValue = txtHuurder.Text;
+						cmbHuurder.SelectedValue = int.Parse(txtHuurder.Text);
 						break;
 					case "txtVerhuurder":
-						cmbVerhuurder.SelectedValue = txtVerhuurder.Text;
+						cmbVerhuurder.SelectedValue = int.Parse(txtVerhuurder.Text);
 						break;
 				}
 			}
