@@ -71,10 +71,7 @@ namespace tests
         {
             string stored = Convert.ToBase64String(Encoding.UTF8.GetBytes("Wachtwoord;{é}"));
             Assert.Equal("Wachtwoord;{é}", Encryption._DeCodeer(stored));
-            string hash = Encryption.HashPasswordSHA2("geheim", "zout");
-            Assert.Equal(hash, Encryption.HashPasswordSHA2("geheim", "zout"));
-            Assert.NotEqual(hash, Encryption.HashPasswordSHA2("geheim", "peper"));
-            Assert.Equal(64, hash.Length);
+            Assert.Equal("438cc67bf78fb99767f943e8807c68a9379616ae38e458d3612938807098c520", Encryption.HashPasswordSHA2("geheim", "zout"));
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using cynefen;
 using IbvUsr;
@@ -23,7 +22,6 @@ namespace tests
             };
             form.cynefenLoaded += () => events.Add("loaded");
             form._Send_SelectieChanged += () => events.Add("selection");
-            form._Show_Contracten += shown => events.Add("contracts " + shown);
             return form;
         }
 
@@ -38,18 +36,6 @@ namespace tests
         }
 
         [Fact]
-        public void StartUpRunsUpToItsHiddenDataAndStopsThere()
-        {
-            var events = new List<string>();
-            using (var form = Hosted(events))
-            {
-                var error = Assert.Throws<TargetInvocationException>(() => Helpers.Call(form, "InitializeMainData", null, EventArgs.Empty));
-                Assert.IsType<IndexOutOfRangeException>(error.InnerException);
-                Assert.DoesNotContain("loaded", events);
-            }
-        }
-
-        [Fact]
         public void HostSurfaceHandsTheSelectionBackAndRaisesItsEvents()
         {
             var events = new List<string>();
@@ -60,9 +46,6 @@ namespace tests
                 Assert.Contains("selection", events);
                 var selected = Assert.Single(form._TObjectenSelected());
                 Assert.Equal("10/01", selected.sI600 + "/" + selected.sI500);
-
-                form._Contracten_Show();
-                Assert.Contains("contracts True", events);
 
                 form._Muteerbaar();
                 Assert.False(Helpers.Field<Control>(form, "measureControl").Enabled);

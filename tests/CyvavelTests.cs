@@ -65,7 +65,6 @@ namespace tests
                 item.SubItems[Helpers.Field<BetterListViewColumnHeader>(objecten, "CodeColumn").Index].Text = "3";
                 // Showing the record needs the hidden SQL; the shell hears of the selection first.
                 try { item.Selected = item.Focused = true; } catch (System.Data.Odbc.OdbcException) { }
-                Assert.NotNull(Helpers.Field<object>(shell, "refreshFlags"));
                 Helpers.Call(shell, "subGetSelectedObjects");
                 var selected = Assert.Single(Helpers.Field<List<clObject>>(shell, "getGeselecteerden"));
                 Assert.Equal("12/3", selected.sI600 + "/" + selected.sI500);

@@ -65,18 +65,21 @@ namespace tests
         }
 
         [Fact]
-        public void EditingAPlanonLabelWritesTheMapping()
+        public void EditingAPlanonLabelTwiceKeepsOneMappingWithTheLastCode()
         {
             using (var form = Start(OneMapping))
             {
                 var planon = Helpers.Field<BetterListView>(form, "blvPln");
                 planon.Items[1].Focused = true;
                 Helpers.Call(planon, "OnAfterLabelEdit", new LabelEditEventArgs(1, "PLN-22"));
+                Helpers.Call(planon, "OnAfterLabelEdit", new LabelEditEventArgs(1, "PLN-22-01"));
             }
             var saved = new System.Data.DataSet();
             saved.ReadXml(Mapping);
             var rows = saved.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => $"{r["planon"]}|{r["i600"]}|{r["i500"]}");
-            Assert.Equal(new[] { "PLN-21|21|03", "PLN-22|22|01" }, rows.OrderBy(r => r));
+            Assert.Equal(new[] { "PLN-21|21|03", "PLN-22-01|22|01" }, rows.OrderBy(r => r));
+            using (var form = Start(File.ReadAllText(Mapping)))
+                Assert.Equal("PLN-22-01", Helpers.Field<BetterListView>(form, "blvPln").Items[1].Text);
         }
 
         [Fact]

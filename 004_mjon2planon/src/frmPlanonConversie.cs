@@ -177,6 +177,7 @@ namespace mjon2planon
                     drv["planon"] = item.SubItems[0].Text;
                     drv["i600"] = item.SubItems[1].Text;
                     drv["i500"] = item.SubItems[2].Text;
+                    drv.EndEdit();
                 }
             }
             else

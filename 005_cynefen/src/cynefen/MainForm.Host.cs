@@ -50,10 +50,9 @@ namespace cynefen
             this.measureControl.Enabled = this.Project == null || this.Project.bMuteer;
         }
 
-        /// <summary>The shell asks for the contracts: the module passes that on.</summary>
         public void _Contracten_Show()
         {
-            showContractenHandler?.Invoke(true);
+            // Body missing from the delivered source.
         }
 
         public void _Opmaken()

@@ -304,7 +304,7 @@ namespace objecten
 				EscapeQuotes(notesBox.Text)
 			};
 			string json = "select aanvraagnr from " + FilterValue + " where projectid=" + MyTempFile + " and locatienr=" + locationNr + "";
-			string command = _DbfUpdate.DBCommand_Update(parameterValues, parameterNames, 15, "infrastruct.dbf", json);
+			var command = _DbfUpdate.DBCommand_Update(parameterValues, parameterNames, 15, "infrastruct.dbf", json);
 			connector.DBmodify(command);
 			ShowSelectedRecord();
 			saveButton.Enabled = true;

@@ -237,8 +237,7 @@ namespace objecten
                     {
                         condition = StringLookup.bgu(24561);
                     }
-                    command = this._DbfUpdate.DBCommand_Update(this.parameterValues, this.parameterNames, 3, StringLookup.bgu(24451), string.Concat(new string[] { StringLookup.bgu(5390), this.FilterValue, StringLookup.bgu(4370), first, StringLookup.bgu(7996), second, StringLookup.bgu(24472), fourth, StringLookup.bgu(24488), third, StringLookup.bgu(24500), condition }));
-                    this.connector.DBmodify(command);
+                    this.connector.DBmodify(this._DbfUpdate.DBCommand_Update(this.parameterValues, this.parameterNames, 3, StringLookup.bgu(24451), string.Concat(new string[] { StringLookup.bgu(5390), this.FilterValue, StringLookup.bgu(4370), first, StringLookup.bgu(7996), second, StringLookup.bgu(24472), fourth, StringLookup.bgu(24488), third, StringLookup.bgu(24500), condition })));
                     this.NameLabel.Text = row[StringLookup.bgu(2703)].ToString().Trim();
                     this.mainList.FocusedItem.SubItems[this.ColumnMatch.Index].Text = row[StringLookup.bgu(2703)].ToString().Trim();
                     this.mainList.FocusedItem.SubItems[this.ColumnMatch.Index].Tag = new object[] { row[StringLookup.bgu(2699)].ToString().Trim(), row[StringLookup.bgu(2716)].ToString().Trim(), row[StringLookup.bgu(22638)].ToString().Trim() };

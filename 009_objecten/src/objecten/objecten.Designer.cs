@@ -106,6 +106,8 @@ namespace objecten
                 sPar_User = CurUser.sUsrName;
             if (Project != null)
                 sDecimal = Project.sDecimal;
+            LoadSettings();
+            ApplyMenuVisibility();
             mainList.Enabled = false;
             worker.RunWorkerAsync();
             // Loaded: the tabs the shell hid while loading come back, and the shell is told.

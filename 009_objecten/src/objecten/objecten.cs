@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using Gdbc;
 using IbvUsr;
+using CustomControls;
 using ComponentOwl.BetterListView;
 using System.Drawing;
 using System.Linq;

@@ -51,7 +51,7 @@ namespace cyvavel
                 MessageBox.Show("Deze klantcode is onbekend.", "Aanmelden");
                 return;
             }
-            string wachtwoord = IBVcommon.Encryption.HashPasswordSHA2(txtWachtwoord.Text, gebruiker);
+            string wachtwoord = qlb.HashPasswordForUserSalt_Ralletro(gebruiker, txtWachtwoord.Text);
             if (!qlb.HashPasswordForUserSalt(gebruiker, wachtwoord, klant) && !qlb.EncryptedInlogCorrect(gebruiker, wachtwoord, klant))
             {
                 MessageBox.Show("Gebruikersnaam of wachtwoord is onjuist.", "Aanmelden");
