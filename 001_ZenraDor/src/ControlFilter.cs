@@ -59,9 +59,8 @@ namespace ZenraDor
 
         /// <summary>
         /// Narrows the list step by step. Each non-empty field applies one more filter to the
-        /// result of the previous one, and empty fields are skipped. The year boxes reach int.Parse
-        /// only as digit text of at most four characters, through filterBouwjaar_KeyPress and
-        /// MaxLength.
+        /// result of the previous one, and empty fields are skipped. Year text that does not parse
+        /// as a number is skipped as well.
         /// </summary>
         public List<VastgoedObject> ApplyFilter(List<VastgoedObject> vgoList) {
 
@@ -83,10 +82,10 @@ namespace ZenraDor
             if (boxBuurt.Text != "") {
                 vgoList = ListFilterLibrary.FiltBuurt(vgoList, boxBuurt.Text);
             }
-            if (boxBouwjaarVan.Text != "") {
-                vgoList = ListFilterLibrary.FiltBouwjaarVan(vgoList, int.Parse(boxBouwjaarVan.Text));
+            if (boxBouwjaarVan.Text != "" && int.TryParse(boxBouwjaarVan.Text, out int iBouwjaarVan)) {
+                vgoList = ListFilterLibrary.FiltBouwjaarVan(vgoList, iBouwjaarVan);
             }
-            if (boxBouwjaarTot.Text != "") {
+            if (boxBouwjaarTot.Text != "" && int.TryParse(boxBouwjaarTot.Text, out _)) {
                 // If the start year is later than the end year, the end year is raised to match,
                 // so the range becomes that one year. For example, 1990 to 1980 becomes 1990 to
                 // 1990. This also rewrites the visible end-year box.
@@ -131,8 +130,8 @@ namespace ZenraDor
         }
 
         private void BoxBouwjaar_Änderung() {
-            if ((boxBouwjaarVan.Text == "") || (boxBouwjaarTot.Text == "")) { return; }
-            if (int.Parse(boxBouwjaarVan.Text) > int.Parse(boxBouwjaarTot.Text)) {
+            if (!int.TryParse(boxBouwjaarVan.Text, out int iVan) || !int.TryParse(boxBouwjaarTot.Text, out int iTot)) { return; }
+            if (iVan > iTot) {
                 boxBouwjaarTot.Text = boxBouwjaarVan.Text;
             }
         }
