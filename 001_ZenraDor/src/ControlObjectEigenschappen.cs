@@ -332,8 +332,8 @@ namespace ZenraDor {
 		#region Constructor
 		public ControlObjectEigenschappen() {
 			this.InitializeComponent();
-			// UpdateLabels returns at once on null, so this call leaves the designer texts in
-			// place.
+			// UpdateLabels empties the code and description labels on null, so this call removes
+			// the designer texts.
 			ClearLabels();
 		}
 		#endregion
@@ -364,15 +364,11 @@ namespace ZenraDor {
 		}
 
 		public override void UpdateLabels(List<VastgoedObject> vgoList) {
-			// With a null or empty list nothing is changed, so the labels keep whatever text they
-			// had before. ClearLabels and UpdateDBTables both rely on this path.
-			if (vgoList == null || vgoList.Count == 0) {
-				return;
-			}
-			
+			// With a null or empty list the labels are emptied. ClearLabels and UpdateDBTables
+			// both rely on this path.
 			// Only the first selected object is shown; the rest of a multiple selection is
 			// ignored.
-			VastgoedObject vgo = vgoList[0];
+			VastgoedObject vgo = (vgoList == null || vgoList.Count == 0) ? null : vgoList[0];
 
 			//Alle stukjes tekst (Referenties)
 			this.UpdateAankoop(vgo);
