@@ -1271,7 +1271,9 @@ namespace ZenraDor
             bool st = true;
             if (this.betterListView2.FocusedItem == null)
                 st = false;
-            this.itemWijzigenToolStripMenuItem.Enabled = this.miCopy_klm.Enabled = this.miPrint_klm.Enabled = this.itemVerwijderenToolStripMenuItem.Enabled = st;
+            this.miCopy_klm.Enabled = this.miPrint_klm.Enabled = st;
+            this.itemWijzigenToolStripMenuItem.Enabled = st && this.itemWijzigenToolStripMenuItem.Available;
+            this.itemVerwijderenToolStripMenuItem.Enabled = st && this.itemVerwijderenToolStripMenuItem.Available;
         }
 
         /// <summary>
@@ -1331,6 +1333,8 @@ namespace ZenraDor
 
         private void itemContWijzigenToolSMI_Click(object sender, EventArgs e)
         {
+            if (!this.itemWijzigenToolStripMenuItem.Available)
+                return;
             this.itemWijzigenToolStripMenuItem_Click(null, null);
         }
 
