@@ -67,9 +67,9 @@ namespace ZenraDor
                 }
                 else
                 {
-                    // Expects the column value to arrive as Int16. A value outside 1..999 makes
+                    // Converts the column value, text or number, to an integer. A value outside 1..999 makes
                     // NumericUpDown throw, and the catch leaves the default shown.
-                    nud_Weken.Value = (int) (Int16) result.Rows[0][0];
+                    nud_Weken.Value = Convert.ToInt32(result.Rows[0][0]);
                 }
             }
             catch (Exception e)
