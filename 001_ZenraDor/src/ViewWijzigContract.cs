@@ -139,7 +139,8 @@ namespace ZenraDor
 		{
 			get
 			{
-				DataTable dataTable = dtRelaties.Select("m225id IS NOT NULL", "m225naam").CopyToDataTable();
+				DataRow[] verhuurderRijen = dtRelaties.Select("m225id IS NOT NULL", "m225naam");
+				DataTable dataTable = verhuurderRijen.Length == 0 ? dtRelaties.Clone() : verhuurderRijen.CopyToDataTable();
 				// Blank row at index 0 stands for "no lessor"; VulVelden and
 				// VerhuurderFilter_Click rely on that position.
 				dataTable.Rows.InsertAt(dataTable.NewRow(), 0);
@@ -209,17 +210,24 @@ namespace ZenraDor
 			HuurContract oudContract = this.hContract.Clone();
 			// Must run before LeesInvoer, which copies the text boxes into hContract; afterwards
 			// the comparison would always find them equal. Once set, the flag stays true for the
-			// life of the form.
+			// life of the form, unless the user declines to overwrite.
 			ControleerSleutelGewijzigd();
+			HuurContract origineel = this.hContract;
+			this.hContract = oudContract.Clone();
 			LeesInvoer();
-			if (connector.SelectContract(this.hContract).Rows.Count != 0)
+			if ((bNieuwContract || bSleutelGewijzigd) && connector.SelectContract(this.hContract).Rows.Count != 0)
 			{
 				DialogResult dialogResult = MessageBox.Show(string.Concat("Volgnummer ", this.hContract.sVolgNr, ", object ", this.hContract.sObjectCode, ", subobject ", this.hContract.sSubObjectCode, ", ruimte ", this.hContract.sRuimteNr, " bestaat al. Overschrijven?"), "Contract", MessageBoxButtons.YesNo);
 				if (dialogResult == DialogResult.No)
 				{
+					this.hContract = origineel;
+					bSleutelGewijzigd = false;
 					return;
 				}
 			}
+
+			this.hContract = origineel;
+			LeesInvoer();
 
 			// The contract, its notes and its VHE links are all written under the new keys, so the
 			// contract row goes first and the dependent rows follow.
@@ -630,7 +638,7 @@ namespace ZenraDor
 		{
 			get
 			{
-				if (AlleRelaties.Select("m225igro=' 0'").Length == 0)
+				if (AlleRelaties.Select("m225igro<>' 0'").Length == 0)
 				{
 					return AlleRelaties;
 				}
@@ -982,7 +990,7 @@ namespace ZenraDor
 				}
 				else
 				{
-					this.txtBedragPerJaar.Text = string.Format("{0:N2}", Math.Round(double.Parse(this.txtBedragPerMaand.Text) * 12.0, 2)).Replace(".", "");
+					this.txtBedragPerJaar.Text = string.Format("{0:N2}", Math.Round((double.TryParse(this.txtBedragPerMaand.Text, out double bedragPerMaand) ? bedragPerMaand : 0.0) * 12.0, 2)).Replace(".", "");
 				}
 
 				this.bOmrekenen = false;
@@ -1001,7 +1009,7 @@ namespace ZenraDor
 				else
 				{
 					// For example, 100 per year gives 8,333... rounded to "8,33".
-					this.txtBedragPerMaand.Text = string.Format("{0:N2}", Math.Round(double.Parse(this.txtBedragPerJaar.Text) / 12.0, 2)).Replace(".", "");
+					this.txtBedragPerMaand.Text = string.Format("{0:N2}", Math.Round((double.TryParse(this.txtBedragPerJaar.Text, out double bedragPerJaar) ? bedragPerJaar : 0.0) / 12.0, 2)).Replace(".", "");
 				}
 
 				this.bOmrekenen = false;
@@ -1394,6 +1402,7 @@ namespace ZenraDor
 			txtOpzegTermijn.Name = "txtOpzegTermijn";
 			txtOpzegTermijn.Size = new Size(26, 22);
 			txtOpzegTermijn.TabIndex = 48;
+			txtOpzegTermijn.KeyPress += new KeyPressEventHandler(AlleenCijfers_KeyPress);
 			// lblOptieMaanden
 			lblOptieMaanden.AutoSize = true;
 			lblOptieMaanden.Location = new Point(389, 21);
