@@ -58,22 +58,22 @@ internal class ProjectDatabase
     if (useDefault)
       str1 = StringTable.aaq(5019);
     else
-      str1 = StringTable.aaq(4985) + value + StringTable.aaq(6757);
+      str1 = StringTable.aaq(4985) + value.Replace("'", "''") + StringTable.aaq(6757);
     return this.ExecuteQuery(str1);
   }
 
   public DataTable QueryRecordsByName(string value, bool useDefault)
   {
-    return this.ExecuteQuery(StringTable.aaq(5050) + value + StringTable.aaq(6757));
+    return this.ExecuteQuery(StringTable.aaq(5050) + value.Replace("'", "''") + StringTable.aaq(6757));
   }
 
   public void QueueRelationUpdate(string code, string folder, bool insert)
   {
     List<string> fOdbc = new List<string>();
     if (insert)
-      fOdbc.Add(StringTable.aaq(5088) + folder + StringTable.aaq(5114) + code + StringTable.aaq(4631));
+      fOdbc.Add(StringTable.aaq(5088) + folder.Replace("'", "''") + StringTable.aaq(5114) + code.Replace("'", "''") + StringTable.aaq(4631));
     else
-      fOdbc.Add(StringTable.aaq(4624) + code + StringTable.aaq(4692) + folder + StringTable.aaq(4688));
+      fOdbc.Add(StringTable.aaq(4624) + code.Replace("'", "''") + StringTable.aaq(4692) + folder.Replace("'", "''") + StringTable.aaq(4688));
     this.ExecuteBatch(fOdbc);
   }
 
