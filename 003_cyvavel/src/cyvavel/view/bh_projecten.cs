@@ -66,6 +66,7 @@ namespace cyvavel.view
             this.ProjectService.Database = this.Database;
             this.ProjectService.Parameters = this.cParms;
             this.ProjectService.Progress += new ProjectDatabase.ProgressCallback(this.ShowProgress);
+            this.txtPrjCode.Tag = "";
             // Loads the projects for the current client and positions on the user's current
             // project code. If there is no match, curIndex stays 0 and nothing is displayed yet.
             this.dtKl = this.ProjectService.QueryRecords(this.cParms.sKlantCode, true);
@@ -236,7 +237,7 @@ namespace cyvavel.view
             }
             // The back arrow is hidden on the first row and the forward arrow on the last. With a
             // single row both are hidden.
-            this.picBack.Visible = this.picFwd.Visible = true;
+            this.picBack.Visible = this.picFwd.Visible = this.CurUser.sMeerklant != "N";
             if (this.curIndex == 0)
             {
                 this.picBack.Visible = false;
@@ -336,7 +337,7 @@ namespace cyvavel.view
                 }
                 num1++;
             }
-            this.curIndex = num1;
+            this.curIndex = (num1 < this.dtKl.Rows.Count) ? num1 : 0;
             this.dsply(this.curIndex);
         }
 
