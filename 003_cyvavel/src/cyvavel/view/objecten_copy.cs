@@ -233,16 +233,27 @@ this.txtCode.Focus();
 }
 break;
 }
-// Index 0 needs at least one customer in the lists. Setting the name box also raises its change
+// With no customers in the lists nothing is selected. Setting the name box also raises its change
 // event, which sets the code box to the same index. A repeat assignment of an unchanged index
 // raises no event, so the two boxes do not keep triggering each other.
+if(this.cboCustomerCode.Items.Count>0)
 this.cboCustomerCode.SelectedIndex=cboCustomerName.SelectedIndex=z;
 }
 private void btnOk_Click(object sender,System.EventArgs e)
 {
 // The save runs on the UI thread; the progress and message callbacks keep the form updating while
 // it works.
+this.btnOk.Enabled=false;
+this.btnCancel.Enabled=false;
+try
+{
 this.DataService.SaveCustomerData(StringTable.aaq(9392),StringTable.aaq(9404),StringTable.aaq(9392),StringTable.aaq(9406));
+}
+finally
+{
+this.btnOk.Enabled=true;
+this.btnCancel.Enabled=true;
+}
 }
 
 /// <summary>
