@@ -50,11 +50,12 @@ namespace taldavo
             }
             catch (Exception)
             {
-                return null;
+                connection.Dispose();
+                throw;
             }
             OdbcDataAdapter da = new OdbcDataAdapter(sCommand, connection);
             // Fill reopens the closed connection itself; the Open above only tests reachability
-            // and returns null on failure.
+            // and lets the error propagate on failure.
             connection.Close();
             return da;
         }
