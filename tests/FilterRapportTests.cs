@@ -19,7 +19,8 @@ namespace tests
                 "('FR1', '10', '01', 5, 31, 1, 'A', 1, 1, 60, 2, 'st', 20, 60, 40, 100, 2030, 2040, 5, 'H', 'SCH'), " +
                 "('FR1', '10', '01', 5, 31, 2, 'B', 1, 1, 200, 0, 'st', 0, 200, 0, 200, 2031, 2031, 0, 'H', 'XX'), " +
                 "('FR1', '10', '01', 5, 31, 3, 'C', 1, 1, 0, 0, 'st', 0, 0, 0, 0, 2030, 2040, 1, 'H', 'TIM'), " +
-                "('FR1', '11', '01', 6, 31, 1, 'A', 1, 1, 999, 0, 'st', 0, 999, 0, 999, 2030, 2030, 0, 'H', 'SCH')");
+                "('FR1', '11', '01', 6, 31, 1, 'A', 1, 1, 999, 0, 'st', 0, 999, 0, 999, 2030, 2030, 0, 'H', 'SCH'), " +
+                "('FR1', '10', '01', 5, 31, 4, 'D', 1, 1, 100, 0, 'st', 0, 100, 0, 100, 2032, NULL, 10, 'H', 'TIM')");
             Helpers.Sql("INSERT INTO m200 (i400code, code, omschr, i242nr) VALUES ('FR1', 'H', 'Hoog', 1)");
             Helpers.Sql("INSERT INTO i242 VALUES ('FR1', 1, 21.00)");
             Helpers.Sql("INSERT INTO opslag VALUES ('FR1', 1, 10.00)");
@@ -55,7 +56,10 @@ namespace tests
             int[] schilder = Enumerable.Range(0, 20).Select(y => (int)rows["SCH"]["b" + y.ToString("00")]).ToArray();
             Assert.Equal(new[] { 0, 5, 10 }, Enumerable.Range(0, 20).Where(y => schilder[y] != 0));
             Assert.Equal(133, schilder[0]);
-            Assert.All(Enumerable.Range(0, 20), y => Assert.Equal(0, (int)rows["TIM"]["b" + y.ToString("00")]));
+            // A line without a last year runs on: 133 in 2032 and 2042; the line of 0 adds nothing.
+            int[] timmer = Enumerable.Range(0, 20).Select(y => (int)rows["TIM"]["b" + y.ToString("00")]).ToArray();
+            Assert.Equal(new[] { 2, 12 }, Enumerable.Range(0, 20).Where(y => timmer[y] != 0));
+            Assert.Equal(133, timmer[2]);
             // The category that is not in m226 falls into "overigen": 200 plus VAT and surcharge, once, in 2031.
             Assert.Equal("- overigen -", rows["--"]["btekst"]);
             Assert.Equal(266, (int)rows["--"]["b01"]);

@@ -365,6 +365,11 @@ namespace cynefen_diversen
                     iLast = iStart = 3000;
                     iC = 99;
                     bConv = int.TryParse( dr["laatstejaar"].ToString(), out iLast );
+                    // A missing or unreadable last year is treated as open-ended, up to 2099.
+                    if (iLast < 1900)
+                    {
+                        iLast = 2099;
+                    }
                     bConv = int.TryParse( dr["eerstejaar"].ToString(), out iStart );
                     bConv = int.TryParse( dr["cyclus"].ToString(), out iC );
 
@@ -530,7 +535,10 @@ namespace cynefen_diversen
                 int grandtotaal = 0;
                 int iPerColumn = 0;
 
-                grandtotaal = Convert.ToInt32( dtHulp.Compute( "SUM(b" + colnam + ")", "" ) );
+                if (dtHulp != null && dtHulp.Rows.Count > 0)
+                {
+                    grandtotaal = Convert.ToInt32( dtHulp.Compute( "SUM(b" + colnam + ")", "" ) );
+                }
                 for (int i = 0; i < dtTabellen.Rows.Count; i++)
                 {
                     int rowtotaal = 0;
@@ -557,7 +565,10 @@ namespace cynefen_diversen
             ds.Tables.Add( dtRapport );
 
             dtRapport.Dispose();
-            dtHulp.Dispose();
+            if (dtHulp != null)
+            {
+                dtHulp.Dispose();
+            }
 
             progressBar1.Value = 0;
             progressBar1.Visible = false;
