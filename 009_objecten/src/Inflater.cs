@@ -339,8 +339,15 @@ internal sealed class Inflater
 
 		internal void ReadStoredBytes(byte[] output, int offset, int count)
 		{
-			int read = stream.Read(output, offset, count);
-			bitPosition += read << 3;
+			while (count > 0) {
+				int read = stream.Read(output, offset, count);
+				if (read <= 0) {
+					throw new EndOfStreamException();
+				}
+				bitPosition += read << 3;
+				offset += read;
+				count -= read;
+			}
 		}
 	}
 
