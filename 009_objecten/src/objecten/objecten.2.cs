@@ -130,10 +130,10 @@ namespace objecten {
                         this.previewPicture.SizeMode = PictureBoxSizeMode.CenterImage;
                         return;
                     } else {
-                        // The stream is closed right after Image.FromStream, while the image is
-                        // still in use by the picture box.
+                        // The stream is closed once the decoded image has been copied into a
+                        // bitmap for the picture box.
                         System.IO.FileStream fs = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read);
-                        this.previewPicture.Image = Image.FromStream(fs);
+                        using (Image img = Image.FromStream(fs)) { this.previewPicture.Image = new Bitmap(img); }
                         fs.Close();
                     }
                     Console.WriteLine(StringLookup.bgu(852) + DateTime.Now.ToString()); // NORES
@@ -149,13 +149,15 @@ namespace objecten {
             // All summary labels are blanked before the second query, so a failed query cannot
             // leave another property's totals on screen.
             this.categoryLabel.Text = this.totalELabel.Text = this.totalDLabel.Text = this.totalCLabel.Text = this.totalALabel.Text = this.totalBLabel.Text = this.averageLabel.Text = "";
+            bool bSummary = false;
             try {
                 SQL = StringLookup.bgu(4033) + SqlText(FilterValue) + StringLookup.bgu(4370) + SqlText(straat) // NORES
                     + StringLookup.bgu(7996) + SqlText(volgnr) + StringLookup.bgu(775); // NORES
                 dbData = this.connector.DBselect(SQL);
+                bSummary = true;
             }
             catch { }
-            ComputeSummary(dbData);
+            if (bSummary) { ComputeSummary(dbData); }
 
             this.emailBox2.Enabled = false;
 
@@ -239,7 +241,7 @@ namespace objecten {
                 // and does not update lastStraat or VGnumber.
                 if (lastStraat != drv[StringLookup.bgu(9465)].ToString()) { bNextval = true; }
 
-                if (!bNextval) { if (VGnumber == Int32.Parse(drv[StringLookup.bgu(7953)].ToString())) { bNextval = true; } }
+                if (!bNextval) { if (drv[StringLookup.bgu(7953)].ToString() != "" && VGnumber == Int32.Parse(drv[StringLookup.bgu(7953)].ToString())) { bNextval = true; } }
                 if (bNextval) {
                     try { _surface_m2__ += Double.Parse(drv[StringLookup.bgu(3879)].ToString()); } catch { }
                     try { _inh_ftl_m2_ += Double.Parse(drv[StringLookup.bgu(3898)].ToString()); } catch { }
