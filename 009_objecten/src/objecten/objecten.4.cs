@@ -52,7 +52,7 @@ namespace objecten
             // replace the defaults, so the later per-row queries that use objectName and
             // objectCode depend on this branch having run. With a multi-selection both keep their
             // initial value.
-            if (mainList.SelectedItems.Count == 0 && mainList.FocusedItem.Index != -1)
+            if (mainList.SelectedItems.Count == 0 && mainList.FocusedItem != null && mainList.FocusedItem.Index != -1)
             {
                 // only one selected
                 objectName = mainList.FocusedItem.SubItems[NameColumn.Index].Text;
