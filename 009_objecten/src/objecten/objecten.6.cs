@@ -242,8 +242,9 @@ namespace objecten
                     this.mainList.FocusedItem.SubItems[this.ColumnMatch.Index].Text = row[StringLookup.bgu(2703)].ToString().Trim();
                     this.mainList.FocusedItem.SubItems[this.ColumnMatch.Index].Tag = new object[] { row[StringLookup.bgu(2699)].ToString().Trim(), row[StringLookup.bgu(2716)].ToString().Trim(), row[StringLookup.bgu(22638)].ToString().Trim() };
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
             else
@@ -257,8 +258,9 @@ namespace objecten
                     this.SetStatusImage(this.mainList.FocusedItem, this.NameLabel.Text);
                     this.mainList.FocusedItem.SubItems[this.ColumnMatch.Index].Tag = new object[] { row[StringLookup.bgu(2699)].ToString().Trim(), row[StringLookup.bgu(2716)].ToString().Trim(), row[StringLookup.bgu(22638)].ToString().Trim() };
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -313,9 +315,12 @@ namespace objecten
                     reportData.Tables[StringLookup.bgu(24307)].Columns.Add(StringLookup.bgu(24237) + i.ToString());
                 }
                 DataRow row = reportData.Tables[StringLookup.bgu(24265)].Rows.Add(new object[0]);
-                row[StringLookup.bgu(10448)] = this.mainList.FocusedItem.SubItems[this.NameColumn.Index].Text.Trim();
-                row[StringLookup.bgu(10473)] = this.mainList.FocusedItem.SubItems[this.CodeColumn.Index].Text.Trim();
-                row[StringLookup.bgu(24258)] = this.mainList.FocusedItem.SubItems[this.act.Index].Text.Trim();
+                if (this.mainList.FocusedItem != null)
+                {
+                    row[StringLookup.bgu(10448)] = this.mainList.FocusedItem.SubItems[this.NameColumn.Index].Text.Trim();
+                    row[StringLookup.bgu(10473)] = this.mainList.FocusedItem.SubItems[this.CodeColumn.Index].Text.Trim();
+                    row[StringLookup.bgu(24258)] = this.mainList.FocusedItem.SubItems[this.act.Index].Text.Trim();
+                }
                 DataView view = new DataView(this.LookupData.Tables[0], StringLookup.bgu(24234) + row[StringLookup.bgu(10473)].ToString() + StringLookup.bgu(10457), StringLookup.bgu(13899), DataViewRowState.CurrentRows);
                 if (view.Count > 0)
                 {
