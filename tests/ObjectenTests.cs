@@ -158,9 +158,9 @@ namespace tests
             grades.Rows.Add("a", "#7803");   // 1
             grades.Rows.Add("a", "#7685");   // same key as the row before: not counted
             grades.Rows.Add("b", "#7685");   // 10
-            grades.Rows.Add("c", "#7692");   // 3: 14 / 3 gives 4
+            grades.Rows.Add("c", "#7692");   // 3: 14 / 3 is 4.67, above 4
             using (var module = new objecten.objecten())
-                Assert.Equal("#7695", Helpers.Call(module, "ComputeGrade", new DataView(grades)));
+                Assert.Equal("#7689", Helpers.Call(module, "ComputeGrade", new DataView(grades)));
 
             var sqlText = type.GetMethod("SqlText", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(string) }, null);
             var sqlObject = type.GetMethod("SqlText", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(object) }, null);

@@ -342,7 +342,7 @@ namespace objecten
                 }
                 previous = row[StringLookup.bgu(9465)].ToString();
             }
-            double average = count > 0 ? sum / count : 0;
+            double average = count > 0 ? (double)sum / count : 0;
             if (average > 9) grade = StringLookup.bgu(7685);
             else if (average > 8) grade = StringLookup.bgu(13525);
             else if (average > 7) grade = StringLookup.bgu(7691);
