@@ -29,7 +29,7 @@ namespace tests
             Helpers.Sql("DELETE FROM basobj WHERE m218cvas = 'ZD1'");
             Helpers.Sql("DELETE FROM basobr WHERE m219cvas = 'ZD1'");
             Helpers.Sql("INSERT INTO basobj VALUES ('ZD1', 'ZAK', '100', 'Flat Noord', '01', 'Blok A'), ('ZD1', 'ZAK', '100', 'Flat Noord', '02', 'Blok B')");
-            Helpers.Sql("INSERT INTO basobr VALUES ('ZD1', 'ZAK', '100', '02', 'R1', 'Woning')");
+            Helpers.Sql("INSERT INTO basobr VALUES ('ZD1', 'ZAK', '100', '01', 'R1', 'Woning'), ('ZD1', 'ZAK', '100', '02', 'R1', 'Woning')");
             Helpers.Sql("INSERT INTO prive_huurder VALUES ('ZD1', 'P9', 'Jansen', '030-1234', '06-1234')");
             Helpers.Sql("INSERT INTO XBasBetalingswijze VALUES ('ZD1', 'BW1', 'Incasso', 'Incasso')");
             Helpers.Sql("INSERT INTO huurcontract (klantcode, objectcode, subobjectcode, ruimtenr, volgnr, ruimteomschrijving, huurdercode, m225code, verhuurdercode, begindatum, einddatum, optieperiode, opzegtermijn, betalingswijzecode, bedragpermaand, deleted) VALUES " +
@@ -43,7 +43,7 @@ namespace tests
         /// ViewMain as mainmodule.btnUpdate_Click creates it: docked in the shell's panel and shown.
         /// Its database check at start shows a box for each of its (hidden) statements.
         /// </summary>
-        static ViewMain LoadedView()
+        static ViewMain LoadedView(string muteren = "J")
         {
             var shell = new Form();
             var pnlMaster = new Panel { Dock = DockStyle.Fill };
@@ -52,7 +52,7 @@ namespace tests
             var view = new ViewMain();
             view.moduleLoaded += () => { };
             view.cParms = new IbvUsr.cParameters { sConnection = Helpers.Odbc, sKlantCode = "ZD1", sGebruiker = "TESTER", sDatabase = "enterprise", sServer = "localhost" };
-            view.CurUser = new IbvUsr.User { sUsrName = "TESTER", sMuteren = "J" };
+            view.CurUser = new IbvUsr.User { sUsrName = "TESTER", sMuteren = muteren };
             view.cPrj = new IbvUsr.cProject { sProject = "P1" };
             view.Dock = DockStyle.Fill;
             view.FormBorderStyle = FormBorderStyle.None;
@@ -157,6 +157,47 @@ namespace tests
                 Helpers.AnsweringBoxes(() => Helpers.Call(view, "itemVerwijderenToolStripMenuItem_Click", null, EventArgs.Empty), "No");
                 Assert.Single(contracts.Items);
                 Assert.Single(Connector().SelectQuery("SELECT volgnr FROM huurcontract WHERE klantcode = 'ZD1' AND objectcode = '100' AND subobjectcode = '01'").Rows.Cast<DataRow>());
+            }
+        }
+
+        [Fact]
+        public void EditingAContractWithItsKeysKeptSavesItWithoutAsking()
+        {
+            using (var view = LoadedView())
+            {
+                var contracts = OverviewOfFirstObject(view);
+                var handle = contracts.Handle;
+                contracts.Items[0].Focused = true;
+                bool answered = false;
+                Helpers.Answering<ViewWijzigContract>(dialog =>
+                {
+                    if (answered) return;
+                    answered = true;
+                    Helpers.Field<TextBox>(dialog, "txtBedragPerMaand").Text = "550";
+                    // A question to overwrite the contract itself would be answered No.
+                    Helpers.AnsweringBoxes(Helpers.Field<Button>(dialog, "btnOpslaan").PerformClick, "No");
+                    if (!dialog.IsDisposed) dialog.Close();
+                }, () =>
+                {
+                    // Saved, the object is reloaded through hidden SQL, and that stops there.
+                    try { Helpers.Call(view, "itemWijzigenToolStripMenuItem_Click", null, EventArgs.Empty); }
+                    catch (System.Reflection.TargetInvocationException e) when (e.InnerException is NullReferenceException) { }
+                });
+                Assert.Equal("550", Connector().SelectQuery("SELECT bedragpermaand FROM huurcontract WHERE klantcode = 'ZD1' AND objectcode = '100' AND subobjectcode = '01'").Rows[0][0]);
+            }
+        }
+
+        [Fact]
+        public void AReadOnlyUserCannotOpenAContractByDoubleClick()
+        {
+            using (var view = LoadedView("O"))
+            {
+                var contracts = OverviewOfFirstObject(view);
+                var handle = contracts.Handle;
+                contracts.Items[0].Focused = true;
+                bool opened = false;
+                Helpers.Answering<ViewWijzigContract>(dialog => { opened = true; dialog.Close(); }, () => Helpers.Call(contracts, "OnDoubleClick", EventArgs.Empty));
+                Assert.False(opened);
             }
         }
 
