@@ -161,7 +161,7 @@ internal class ProjectDatabase
 
   private DataTable ExecuteQuery(string query)
   {
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     OdbcDataAdapter odbcDataAdapter = new OdbcDataAdapter(query, connection);
     DataTable dataTable = new DataTable();
@@ -175,7 +175,7 @@ internal class ProjectDatabase
 
   public DataTable FillTableByName(string tableName)
   {
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     tableName = StringTable.aaq(4239) + tableName;
     OdbcDataAdapter odbcDataAdapter = new OdbcDataAdapter(tableName, connection);
@@ -190,7 +190,7 @@ internal class ProjectDatabase
 
   public int ExecuteInsert(List<string> values)
   {
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     OdbcCommand odbcCommand = connection.CreateCommand();
     odbcCommand.CommandText = StringTable.aaq(4252) + values[0] + StringTable.aaq(6757);
@@ -203,7 +203,7 @@ internal class ProjectDatabase
 
   public int ExecuteInsertDefaults(List<string> values)
   {
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     OdbcCommand odbcCommand = connection.CreateCommand();
     odbcCommand.CommandText = StringTable.aaq(3977);
@@ -219,7 +219,7 @@ internal class ProjectDatabase
 
   public bool ExecuteBatch(List<string> statements)
   {
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     bool flag = true;
     try
@@ -244,7 +244,7 @@ internal class ProjectDatabase
   {
     try
     {
-      OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+      OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
       connection.Open();
       try
       {
@@ -274,7 +274,7 @@ internal class ProjectDatabase
   {
     string str1 = StringTable.aaq(3621);
     DataTable dataTable = this.ExecuteQuery(str1);
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     OdbcCommand odbcCommand = connection.CreateCommand();
     OdbcTransaction odbcTransaction = connection.BeginTransaction();
@@ -311,7 +311,7 @@ internal class ProjectDatabase
   {
     string str1 = StringTable.aaq(3621);
     DataTable dataTable = this.ExecuteQuery(str1);
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     OdbcCommand odbcCommand = connection.CreateCommand();
     OdbcTransaction odbcTransaction = connection.BeginTransaction();
@@ -363,7 +363,7 @@ internal class ProjectDatabase
       row2.EndEdit();
       dataView = new DataView(systemTable, "", StringTable.aaq(3411), DataViewRowState.CurrentRows);
     }
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     OdbcCommand odbcCommand = connection.CreateCommand();
     OdbcTransaction odbcTransaction = connection.BeginTransaction();
@@ -477,7 +477,7 @@ internal class ProjectDatabase
 
   public void DropTable(string project)
   {
-    OdbcConnection odbcConnection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection odbcConnection = new OdbcConnection(this.Database.Connector.ConnectionString);
     odbcConnection.Open();
     new OdbcCommand(StringTable.aaq(2167) + project + StringTable.aaq(6757), odbcConnection).ExecuteNonQuery();
     odbcConnection.Close();
@@ -680,7 +680,7 @@ internal class ProjectDatabase
   {
     string str1 = StringTable.aaq(3341);
     DataTable dataTable1 = this.ExecuteQuery(str1);
-    OdbcConnection connection = new OdbcConnection(this.Database.aeg.ConnectionString);
+    OdbcConnection connection = new OdbcConnection(this.Database.Connector.ConnectionString);
     connection.Open();
     OdbcCommand odbcCommand = connection.CreateCommand();
     OdbcTransaction odbcTransaction = connection.BeginTransaction();

@@ -685,7 +685,7 @@ namespace cyvavel {
       // btnRekenmodel_Click starts with.
       sArgs[0] = cParms.sDatabase + StringTable.aaq(7982) + cParms.sServer;
       updateinstall.Licenties frm = new updateinstall.Licenties(sArgs);
-      frm.sConnection = QueryLibrary.aeg.ConnectionString;
+      frm.sConnection = QueryLibrary.Connector.ConnectionString;
       frm.ShowDialog();
       frm.Dispose();
     }
@@ -694,7 +694,7 @@ namespace cyvavel {
       bool btmp = creeer_Omhuisreeks();
       if (!btmp) return;
       importwizzard.view.projecten_importeer frm = new importwizzard.view.projecten_importeer();
-      frm.sConnection = QueryLibrary.aeg.ConnectionString;
+      frm.sConnection = QueryLibrary.Connector.ConnectionString;
       frm.cParms = cParms;
       frm.ShowDialog();
       frm.Dispose();
@@ -707,7 +707,7 @@ namespace cyvavel {
     private void btnProjectenExport_Click(object sender, EventArgs e) {
       creeer_Omhuisreeks();
       importwizzard.view.projecten_exporteer frm = new importwizzard.view.projecten_exporteer();
-      frm.sConnection = QueryLibrary.aeg.ConnectionString;
+      frm.sConnection = QueryLibrary.Connector.ConnectionString;
       frm.cParms = cParms;
       frm.ShowDialog();
       frm.Dispose();
@@ -717,7 +717,7 @@ namespace cyvavel {
       bool btmp = creeer_Omhuisreeks();
       if (!btmp) return;
       importwizzard.view.tabel_exporteer frm = new importwizzard.view.tabel_exporteer();
-      frm.sConnection = QueryLibrary.aeg.ConnectionString;
+      frm.sConnection = QueryLibrary.Connector.ConnectionString;
       frm.cParms = cParms;
       frm.ShowDialog();
       frm.Dispose();
@@ -727,7 +727,7 @@ namespace cyvavel {
       bool btmp = creeer_Omhuisreeks();
       if (!btmp) return;
       importwizzard.view.object_exporteer frm = new importwizzard.view.object_exporteer();
-      frm.sConnection = QueryLibrary.aeg.ConnectionString;
+      frm.sConnection = QueryLibrary.Connector.ConnectionString;
       frm.cParms = cParms;
       frm.ShowDialog();
       frm.Dispose();
@@ -737,7 +737,7 @@ namespace cyvavel {
       bool btmp = creeer_Omhuisreeks();
       if (!btmp) return;
       importwizzard.view.object_importeer frm = new importwizzard.view.object_importeer();
-      frm.sConnection = QueryLibrary.aeg.ConnectionString;
+      frm.sConnection = QueryLibrary.Connector.ConnectionString;
       frm.cParms = cParms;
       frm.ShowDialog();
       frm.Dispose();
@@ -755,7 +755,7 @@ namespace cyvavel {
       bool btmp = creeer_Omhuisreeks();
       if (!btmp) return;
       importwizzard.view.tabel_importeer frm = new importwizzard.view.tabel_importeer();
-      frm.sConnection = QueryLibrary.aeg.ConnectionString;
+      frm.sConnection = QueryLibrary.Connector.ConnectionString;
       frm.cParms = cParms;
       frm.ShowDialog();
       frm.Dispose();

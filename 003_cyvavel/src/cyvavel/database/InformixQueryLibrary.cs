@@ -16,7 +16,6 @@ namespace cyvavel.database
     {
         public string DatabaseServer { get; private set; }
         internal GenericDbConnector Connector { get; set; }
-        internal GenericDbConnector aeg => Connector;
 
         public InformixQueryLibrary(string databasenaam, string server)
         {

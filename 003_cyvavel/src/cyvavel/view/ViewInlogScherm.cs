@@ -71,7 +71,7 @@ namespace cyvavel
             }
             cParameters parms = new cParameters
             {
-                sConnection = qlb.aeg.ConnectionString, sDatabase = sDatabase, sServer = sServer, sGebruiker = gebruiker, sKlantCode = klant,
+                sConnection = qlb.Connector.ConnectionString, sDatabase = sDatabase, sServer = sServer, sGebruiker = gebruiker, sKlantCode = klant,
             };
             ProjectDatabase project = new ProjectDatabase { Database = qlb, Parameters = parms, User = curUser, Project = new cProject { sProject = curUser.sPrjCode } };
             project.LoadRegistrySettings();
