@@ -166,7 +166,7 @@ namespace objecten
         }
 
         /// <summary>Shows the loading panel with its progress bar running from min to max.</summary>
-        private void aib(int min, int max)
+        private void ShowLoadingPanel(int min, int max)
         {
             ProgressBar.Minimum = min;
             ProgressBar.Maximum = Math.Max(min, max);
@@ -177,7 +177,7 @@ namespace objecten
         }
 
         /// <summary>Enables or disables the field control of that name.</summary>
-        private void apd(bool enabled, string field)
+        private void SetFieldEnabled(bool enabled, string field)
         {
             foreach (Control c in Controls.Find(field, true))
                 c.Enabled = enabled;
@@ -189,7 +189,7 @@ namespace objecten
             return null;
         }
 
-        private string api(string code, System.Data.DataView ratingView)
+        private string RatingText(string code, System.Data.DataView ratingView)
         {
             // Body missing from the delivered source.
             return "";

@@ -82,7 +82,7 @@ namespace objecten
 			myRes.Tables[0].Columns.Add("PAND_id");
 			myRes.Tables[0].Columns.Add("VERBLVERBR_id");
 
-			aib(0, mainList.Items.Count + 1);
+			ShowLoadingPanel(0, mainList.Items.Count + 1);
 
 			// Single quotes are doubled because the filter is concatenated straight into each SQL
 			// string; an empty or null FilterValue still yields a valid string.
@@ -452,7 +452,7 @@ namespace objecten
 			{
 				foreach (string field in fields)
 				{
-					apd(false, field);
+					SetFieldEnabled(false, field);
 				}
 				return;
 			}
@@ -464,7 +464,7 @@ namespace objecten
 				{
 					bEnabled = false;
 				}
-				apd(bEnabled, field);
+				SetFieldEnabled(bEnabled, field);
 			}
 		}
 

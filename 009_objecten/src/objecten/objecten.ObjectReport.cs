@@ -131,7 +131,7 @@ namespace objecten
 
             // The progress maximum is one more than the row count. The bar is advanced before each
             // row's work, so it never reaches the maximum inside the loop.
-            aib(0, report.Rows.Count + 1);
+            ShowLoadingPanel(0, report.Rows.Count + 1);
             int progress = 0;
 
             DataView objectsView = new DataView(LookupData.Tables[StringLookup.bgu(5244)], "", StringLookup.bgu(3821), DataViewRowState.CurrentRows);

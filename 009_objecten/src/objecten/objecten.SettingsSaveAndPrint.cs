@@ -349,7 +349,7 @@ namespace objecten
                     row[StringLookup.bgu(24312)] = this.GroupLabel.Text;
                 }
                 row.EndEdit();
-                this.aib(0, this.ReportItemList.SelectedItems.Count);
+                this.ShowLoadingPanel(0, this.ReportItemList.SelectedItems.Count);
                 int index = 0;
                 DataRow photoRow = null;
                 foreach (ListViewItem photoItem in this.ReportItemList.SelectedItems)

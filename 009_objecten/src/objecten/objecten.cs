@@ -82,7 +82,7 @@ namespace objecten
             DataView ratingView = new DataView(ratingTable, "", StringLookup.bgu(13899), DataViewRowState.CurrentRows);
             ratingTable.Dispose();
 
-            aib(0, table.Rows.Count + 1);
+            ShowLoadingPanel(0, table.Rows.Count + 1);
 
 
             mainList.BeginUpdate();
@@ -211,7 +211,7 @@ namespace objecten
                 else item.SubItems[ColumnFlagB.Index].Key = 0;
 
                 item.SubItems[ColumnAmount.Index].AlignHorizontal = TextAlignmentHorizontal.Center;
-                item.SubItems[ColumnRating.Index].Text = api(row[StringLookup.bgu(10473)].ToString(), ratingView);
+                item.SubItems[ColumnRating.Index].Text = RatingText(row[StringLookup.bgu(10473)].ToString(), ratingView);
 
             }
 
