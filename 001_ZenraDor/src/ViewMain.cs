@@ -221,7 +221,7 @@ namespace ZenraDor
                     {
                         // The view is sorted on routine so Find can look up the routine name; Find
                         // returns -1 when it is absent, and then the items stay visible.
-                        System.Data.DataView dv = new DataView((DataTable)this.CurUser.dtUsrPerm, "", "routine", DataViewRowState.CurrentRows);
+                        System.Data.DataView dv = new DataView(this.CurUser.dtUsrPerm, "", "routine", DataViewRowState.CurrentRows);
                         int dvi = dv.Find("ZENRADOR_WE_PI");
                         if (dvi > -1)
                         {

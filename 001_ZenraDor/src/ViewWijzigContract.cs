@@ -497,18 +497,16 @@ namespace ZenraDor
 			cmbObject.ValueMember = "m218cobj";
 			cmbObject.SelectedValue = hContract.sObjectCode;
 			txtSubObjectCode.Text = hContract.sSubObjectCode;
-			DataTable dataTable = dtObjecten.Clone();
-			dataTable = dtObjecten.Select($"m218cobj = '{hContract.sObjectCode}'").CopyToDataTable();
+			DataTable dataTable = dtObjecten.Select($"m218cobj = '{hContract.sObjectCode}'").CopyToDataTable();
 			cmbSubObject.DisplayMember = "m219omsc";
 			cmbSubObject.ValueMember = "m219csob";
 			cmbSubObject.DataSource = new BindingSource(dataTable, "");
 			cmbSubObject.SelectedValue = hContract.sSubObjectCode;
 			txtRuimteNr.Text = hContract.sRuimteNr;
 			DataTable dataTable2 = dtRuimten.Clone();
-			int num = 0;
 			// CopyToDataTable throws on an empty row set, so the empty clone is kept when no room
 			// matches the object and subobject.
-			if (num < dtRuimten.Select("m218cobj = '" + hContract.sObjectCode + "' AND m219csob = '" + hContract.sSubObjectCode + "'").Count())
+			if (dtRuimten.Select("m218cobj = '" + hContract.sObjectCode + "' AND m219csob = '" + hContract.sSubObjectCode + "'").Length > 0)
 			{
 				dataTable2 = dtRuimten.Select("m218cobj = '" + hContract.sObjectCode + "' AND m219csob = '" + hContract.sSubObjectCode + "'").CopyToDataTable();
 			}
@@ -651,10 +649,8 @@ namespace ZenraDor
 		{
 			get
 			{
-				int num = Verhuurders.Select("m225igro=' 0'").Length;
-				int num2 = 0;
 				// Filtered lessors get their own blank first row, so index 0 stays "no lessor".
-				if (num2 < num)
+				if (Verhuurders.Select("m225igro=' 0'").Length > 0)
 				{
 					DataTable dataTable = Verhuurders.Select("m225igro=' 0'").CopyToDataTable();
 					dataTable.Rows.InsertAt(dataTable.NewRow(), 0);

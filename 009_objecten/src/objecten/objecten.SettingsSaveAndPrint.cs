@@ -217,8 +217,7 @@ namespace objecten
 
         private void SaveObjectRow(DataRow row, bool exists, string first, string second, string third, string fourth, string decimalValue)
         {
-            string normalized = decimalValue.Replace(',', '.');
-            decimalValue = normalized;
+            decimalValue = decimalValue.Replace(',', '.');
             row[StringLookup.bgu(2716)] = row[StringLookup.bgu(2716)].ToString().Trim().Replace(',', '.');
             string command = "";
             if (exists)

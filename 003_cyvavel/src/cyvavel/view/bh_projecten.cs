@@ -86,7 +86,7 @@ namespace cyvavel.view
             // view-only ('V') permission on object type 'prj'.
             if (this.CurUser.sMuteren == "N")
             {
-                DataView view1 = new DataView((DataTable) this.CurUser.dtUsrPerm, "object_type = 'prj' and access_mode in ('V')", "", DataViewRowState.CurrentRows);
+                DataView view1 = new DataView(this.CurUser.dtUsrPerm, "object_type = 'prj' and access_mode in ('V')", "", DataViewRowState.CurrentRows);
                 if (view1.Count > 0)
                 {
                     this.btnNew.Visible = this.btnWrite.Visible = this.btnDelete.Visible = false;
