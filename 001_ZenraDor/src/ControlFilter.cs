@@ -82,10 +82,10 @@ namespace ZenraDor
             if (boxBuurt.Text != "") {
                 vgoList = ListFilterLibrary.FiltBuurt(vgoList, boxBuurt.Text);
             }
-            if (boxBouwjaarVan.Text != "" && int.TryParse(boxBouwjaarVan.Text, out int iBouwjaarVan)) {
+            if (int.TryParse(boxBouwjaarVan.Text, out int iBouwjaarVan)) {
                 vgoList = ListFilterLibrary.FiltBouwjaarVan(vgoList, iBouwjaarVan);
             }
-            if (boxBouwjaarTot.Text != "" && int.TryParse(boxBouwjaarTot.Text, out _)) {
+            if (int.TryParse(boxBouwjaarTot.Text, out _)) {
                 // If the start year is later than the end year, the end year is raised to match,
                 // so the range becomes that one year. For example, 1990 to 1980 becomes 1990 to
                 // 1990. This also rewrites the visible end-year box.

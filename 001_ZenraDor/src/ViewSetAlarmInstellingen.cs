@@ -67,8 +67,8 @@ namespace ZenraDor
                 }
                 else
                 {
-                    // Converts the column value, text or number, to an integer. A value outside 1..999 makes
-                    // NumericUpDown throw, and the catch leaves the default shown.
+                    // Converts the column value, text or number, to an integer. A value outside
+                    // 1..999 makes NumericUpDown throw, and the catch leaves the default shown.
                     nud_Weken.Value = Convert.ToInt32(result.Rows[0][0]);
                 }
             }
