@@ -257,12 +257,7 @@ namespace cynefen_diversen
                     bConv = double.TryParse( dr["uren_bedrag"].ToString(), out bedrag1 );
                     bConv = double.TryParse( dr["totbedrag"].ToString(), out totbedrag );
                     bConv = int.TryParse( dr["eerstejaar"].ToString(), out iStart );
-                    bConv = int.TryParse( dr["laatstejaar"].ToString(), out iLast );
-                    // A missing or unreadable last year is treated as open-ended, up to 2099.
-                    if (iLast < 1900)
-                    {
-                        iLast = 2099;
-                    }
+                    iLast = _LaatsteJaar( dr );
 
                     // A mismatch is only logged. totbedrag is still used as the line's amount.
                     if (totbedrag != (bedrag + bedrag1))
@@ -364,12 +359,7 @@ namespace cynefen_diversen
                     }
                     iLast = iStart = 3000;
                     iC = 99;
-                    bConv = int.TryParse( dr["laatstejaar"].ToString(), out iLast );
-                    // A missing or unreadable last year is treated as open-ended, up to 2099.
-                    if (iLast < 1900)
-                    {
-                        iLast = 2099;
-                    }
+                    iLast = _LaatsteJaar( dr );
                     bConv = int.TryParse( dr["eerstejaar"].ToString(), out iStart );
                     bConv = int.TryParse( dr["cyclus"].ToString(), out iC );
 
@@ -645,6 +635,16 @@ namespace cynefen_diversen
                 iClAct = 1;
             }
             Close();
+        }
+
+        /// <summary>
+        /// A missing or unreadable last year, or one before 1900, is treated as open-ended, up to
+        /// 2099.
+        /// </summary>
+        private static int _LaatsteJaar( DataRow dr )
+        {
+            int.TryParse( dr["laatstejaar"].ToString(), out int iLast );
+            return iLast < 1900 ? 2099 : iLast;
         }
 
         /// <summary>
