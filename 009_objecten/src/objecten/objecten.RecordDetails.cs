@@ -116,8 +116,7 @@ namespace objecten {
                 }
                 Console.WriteLine(StringLookup.bgu(946) + DateTime.Now.ToString()); // NORES
                 // Only one extension is decoded as an image. The others get a fixed icon from
-                // fileIcons (index 0 for one extension, 2 for the rest) and return early, which
-                // skips the summary block below and leaves its labels as they were.
+                // fileIcons (index 0 for one extension, 2 for the rest).
                 if (File.Exists(fileName)) {
                     this.pathLabel.Text = fileName;
                     string ext = Path.GetExtension(fileName.ToLower());
@@ -128,7 +127,6 @@ namespace objecten {
                             this.previewPicture.Image = this.fileIcons.Images[2];
                         }
                         this.previewPicture.SizeMode = PictureBoxSizeMode.CenterImage;
-                        return;
                     } else {
                         // The stream is closed once the decoded image has been copied into a
                         // bitmap for the picture box.

@@ -231,12 +231,12 @@ namespace objecten
                     condValueArr[1] = row[StringLookup.bgu(2699)].ToString().Trim();
                     condValueArr[2] = row[StringLookup.bgu(2716)].ToString().Trim();
                     this.parameterValues = condValueArr;
-                    string condition = StringLookup.bgu(24572) + decimalValue + StringLookup.bgu(10457);
+                    string condition = StringLookup.bgu(24572) + SqlText(decimalValue) + StringLookup.bgu(10457);
                     if (this.parameterValues[2] == "")
                     {
                         condition = StringLookup.bgu(24561);
                     }
-                    this.connector.DBmodify(this._DbfUpdate.DBCommand_Update(this.parameterValues, this.parameterNames, 3, StringLookup.bgu(24451), string.Concat(new string[] { StringLookup.bgu(5390), this.FilterValue, StringLookup.bgu(4370), first, StringLookup.bgu(7996), second, StringLookup.bgu(24472), fourth, StringLookup.bgu(24488), third, StringLookup.bgu(24500), condition })));
+                    this.connector.DBmodify(this._DbfUpdate.DBCommand_Update(this.parameterValues, this.parameterNames, 3, StringLookup.bgu(24451), string.Concat(new string[] { StringLookup.bgu(5390), SqlText(this.FilterValue), StringLookup.bgu(4370), SqlText(first), StringLookup.bgu(7996), SqlText(second), StringLookup.bgu(24472), SqlText(fourth), StringLookup.bgu(24488), SqlText(third), StringLookup.bgu(24500), condition })));
                     this.NameLabel.Text = row[StringLookup.bgu(2703)].ToString().Trim();
                     this.mainList.FocusedItem.SubItems[this.ColumnMatch.Index].Text = row[StringLookup.bgu(2703)].ToString().Trim();
                     this.mainList.FocusedItem.SubItems[this.ColumnMatch.Index].Tag = new object[] { row[StringLookup.bgu(2699)].ToString().Trim(), row[StringLookup.bgu(2716)].ToString().Trim(), row[StringLookup.bgu(22638)].ToString().Trim() };
@@ -251,7 +251,7 @@ namespace objecten
                 try
                 {
                     Guid guid = Guid.NewGuid();
-                    command = string.Concat(new string[] { StringLookup.bgu(24499), this.FilterValue, StringLookup.bgu(9364), first, StringLookup.bgu(9364), second, StringLookup.bgu(24364), row[StringLookup.bgu(2699)].ToString().Trim(), StringLookup.bgu(9364), row[StringLookup.bgu(2703)].ToString().Trim(), StringLookup.bgu(9364), guid.ToString(), StringLookup.bgu(9364), row[StringLookup.bgu(2716)].ToString().Trim(), StringLookup.bgu(9406) });
+                    command = string.Concat(new string[] { StringLookup.bgu(24499), SqlText(this.FilterValue), StringLookup.bgu(9364), SqlText(first), StringLookup.bgu(9364), SqlText(second), StringLookup.bgu(24364), SqlText(row[StringLookup.bgu(2699)].ToString().Trim()), StringLookup.bgu(9364), SqlText(row[StringLookup.bgu(2703)].ToString().Trim()), StringLookup.bgu(9364), guid.ToString(), StringLookup.bgu(9364), SqlText(row[StringLookup.bgu(2716)].ToString().Trim()), StringLookup.bgu(9406) });
                     this.connector.DBmodify(command);
                     this.NameLabel.Text = row[StringLookup.bgu(2703)].ToString().Trim();
                     this.SetStatusImage(this.mainList.FocusedItem, this.NameLabel.Text);
