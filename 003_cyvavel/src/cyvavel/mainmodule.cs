@@ -280,8 +280,6 @@ namespace cyvavel {
         }
       }
       dtUPerm.Dispose();
-      // Contracts and updates end up enabled for every user, whatever the permission rows said.
-      btnContracten.Enabled = btnUpdate.Enabled = true;
 
       // When no new records are found, the user is shown a list of the current records and is
       // logged out, and no module is initialised. subSetPermissions still runs afterwards, on a
