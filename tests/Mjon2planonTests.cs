@@ -21,7 +21,7 @@ namespace tests
             Helpers.Sql("INSERT INTO i600 VALUES ('PLN1', '21', '03', 'Woning A', 'J'), ('PLN1', '22', '01', 'Woning B', 'J'), ('PLN1', '23', '01', 'Gesloopt', 'N')");
             Helpers.Sql("INSERT INTO m700 VALUES ('PLN1', '21', '03', 7, 'J')");
             Helpers.Sql("INSERT INTO m720 (i400code, i600code, i500code, m700nr, i640nr, i200nr, i202nr, t202code, spnr, m260code, omschr1, omschr2, aantal_eh, aantal_eh_tot, mat_eenheid, m238code, cyclus, eerstejaar, laatstejaar, m226code, tobedrag, m200code) VALUES " +
-                "('PLN1', '21', '03', 7, 1, 31, 2, 'A', 1, '350', 'Kozijn', 'schilderen', 4, 4, 'st', 'R1', 6, 2027, 2040, 'C1', 250.00, 'H'), " +
+                "('PLN1', '21', '03', 7, 1, 31, 2, 'A', 1, '350', 'Kozijn', 'schilderen', 4, 8, 'st', 'R1', 6, 2027, 2040, 'C1', 250.00, 'H'), " +
                 "('PLN1', '21', '03', 7, 1, 52, 1, 'B', 2, '400', 'Ketel', 'vervangen', 1, 1, 'st', 'R2', 0, 2030, 2030, 'XX', 900.00, 'H')");
             Helpers.Sql("INSERT INTO m218 (i400code, i200nr, i202nr, t202code, m260code, fysnaam) VALUES ('PLN1', 31, 2, 'A', '350', 'KOZ-01')");
             Helpers.Sql("INSERT INTO m260 VALUES ('PLN1', '350', 'Schilderwerk'), ('PLN1', '400', 'Vervanging')");
@@ -111,6 +111,7 @@ namespace tests
             Assert.Equal("P", Field(row, "SvaWorktype"));
             Assert.Equal("", Field(row, "ActivityDefinitionCostTypeRef"));
             Assert.Equal(62.5, double.Parse(Field(row, "PricePerUnit")), 2);
+            Assert.Equal(50.0, double.Parse(Field(row, "PercentageToBeCompleted")), 2);
             Assert.Equal(21.0, double.Parse(Field(row, "VatTariffRef")), 2);
             Assert.Equal("0", Field(row, "DiscountSurchargePerc"));
 
@@ -145,6 +146,24 @@ namespace tests
                 Assert.Equal("Schilder", mapped.Cells[2, 37].Text);
                 Assert.Equal("", unmapped.Cells[3, 1].Text);
             }
+
+            // A template with one sheet has no place for the unmapped row: the error is shown,
+            // not the message that the card was exported.
+            File.Delete(file);
+            var captions = new System.Collections.Generic.List<string>();
+            using (var form = Start(null))
+            {
+                using (var template = new ExcelPackage())
+                {
+                    template.Workbook.Worksheets.Add("Blad1");
+                    template.SaveAs(new FileInfo(Path.Combine(XmlDir, "planon_codes.xlsx")));
+                }
+                Helpers.Field<BetterListView>(form, "blvCynefen").Items[0].Focused = true;
+                Helpers.Answering<Form>(box => { captions.Add(box.Text); box.Close(); },
+                    () => Helpers.Call(form, "_ExportXls", file), box => box.GetType().Name.Contains("MessageBox"));
+            }
+            Assert.Equal(new[] { "" }, captions);
+            Assert.False(File.Exists(file));
         }
     }
 }

@@ -440,7 +440,7 @@ namespace mjon2planon
                 //PercentageToBeCompleted
                 try
                 {
-                    double dBerek = (int.Parse(dr["aantal_eh_tot"].ToString()) * 100) / (int.Parse(dr["aantal_eh_tot"].ToString()));
+                    double dBerek = (int.Parse(dr["aantal_eh"].ToString()) * 100) / (int.Parse(dr["aantal_eh_tot"].ToString()));
                     sRow.Append(dBerek.ToString("F2") + "\t");
                 }
                 catch
@@ -789,7 +789,7 @@ namespace mjon2planon
                         //PercentageToBeCompleted
                         try
                         {
-                            double dBerek = (int.Parse(dr["aantal_eh_tot"].ToString()) * 100) / (int.Parse(dr["aantal_eh_tot"].ToString()));
+                            double dBerek = (int.Parse(dr["aantal_eh"].ToString()) * 100) / (int.Parse(dr["aantal_eh_tot"].ToString()));
                             sRow.Append(dBerek.ToString("F2") + "\t");
                         }
                         catch
@@ -946,8 +946,11 @@ namespace mjon2planon
                                 Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     objApp.Visible = true;
                 }
-                catch
-                { }
+                catch (Exception e)
+                {
+                    MessageBox.Show( e.Message );
+                    return;
+                }
             }
             finally
             {
