@@ -55,6 +55,25 @@ namespace tests
             }
         }
 
+        /// <summary>
+        /// Started on its own, without the shell's parameters: a server that the server list
+        /// cannot name, and no server with no connection file, each end on one message.
+        /// </summary>
+        [Fact]
+        public void StartingWithoutAConnectionStopsAtOneMessage()
+        {
+            foreach (var server in new[] { "", "enterprise@localhost" })
+                using (var form = new MainForm { sPar_Server = server, sPar_User = "tester" })
+                {
+                    int boxes = 0;
+                    Helpers.Answering<Form>(box => { boxes++; box.Close(); },
+                        () => Helpers.Call(form, "InitializeMainData", null, EventArgs.Empty), box => box.GetType().Name.Contains("MessageBox"));
+                    Assert.Equal(1, boxes);
+                }
+            // Takes the quit message that the server list's Application.Exit posts.
+            Application.DoEvents();
+        }
+
         [Fact]
         public void ColumnClickSortsAndASecondClickReverses()
         {

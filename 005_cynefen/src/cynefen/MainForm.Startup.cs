@@ -284,16 +284,18 @@ namespace cynefen
 	                        fileName = directoryName + StringResolver.GetString(2580);
 	                        Process.Start(fileName, sPar_Server + StringResolver.GetString(23176) + sPar_User + StringResolver.GetString(23176) + sPar_Klant);
 	                        Application.Exit();
+	                        return;
 	                    }
 	                }
 	                catch
 	                {
 	                    MessageBox.Show(StringResolver.GetString(2587) + Path.GetDirectoryName(Application.ExecutablePath) + StringResolver.GetString(2644) + sPar_Server, StringResolver.GetString(2568));
 	                    Application.Exit();
+	                    return;
 	                }
 	            }
 	            this.group04.Width = 412;
-	            this.connectionString = connectionParts[0].ToString() + connectionParts[1].ToString() + connectionParts[2].ToString() + connectionParts[3].ToString() + connectionParts[4].ToString() + connectionParts[5].ToString() + connectionParts[6].ToString() + connectionParts[7].ToString() + connectionParts[8].ToString();
+	            this.connectionString = string.Concat(connectionParts);
 	            this.cParms = new IbvUsr.cParameters();
 	            this.cParms.sConnection = this.connectionString;
 	            this.cParms.sKlantCode = this.clientCode;
@@ -341,6 +343,7 @@ namespace cynefen
 
 	        this.statusLabel02.Text = this.sPar_User;
 	        this.statusLabel06.Text = StringResolver.GetString(3006) + Assembly.GetExecutingAssembly().GetName().Version.ToString();
+	        bool isPresetUser = this.CurUser != null;
 	        if (this.CurUser == null)
 	        {
 	            this.CurUser = new IbvUsr.User();
@@ -386,7 +389,7 @@ namespace cynefen
 	        Console.WriteLine(StringResolver.GetString(2931) + DateTime.Now.ToString(StringResolver.GetString(31598)));
 	        Console.WriteLine(StringResolver.GetString(2191) + DateTime.Now.ToString(StringResolver.GetString(31598)));
 	        bool isClientUser = false;
-	        if (this.CurUser != null)
+	        if (isPresetUser)
 	        {
 	            this.conceptTextLabel.Text = this.CurUser.sConceptCynefen;
 	            this.wwCynefenKey = this.CurUser.sWWCynefen;
